@@ -5,34 +5,34 @@ namespace AxsolbeVik {
     
     /// <summary>
     /// No class interface is generated, so COM callers reach this object only through the
-    /// _DgalrotorEvents members it implements.
+    /// _Dgic_h264Events members it implements.
     /// </summary>
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    public class AxgalrotorEventMulticaster : solbeVik._DgalrotorEvents
+    public class Axgic_h264EventMulticaster : solbeVik._Dgic_h264Events
     {
-        private Axgalrotor parent;
+        private Axgic_h264 parent;
 
-        public AxgalrotorEventMulticaster(Axgalrotor parent)
+        public Axgic_h264EventMulticaster(Axgic_h264 parent)
         {
             this.parent = parent;
         }
 
         public virtual void MouseDown(short button, short shift, int x, int y)
         {
-            _DgalrotorEvents_MouseDownEvent e = new _DgalrotorEvents_MouseDownEvent(button, shift, x, y);
+            _Dgic_h264Events_MouseDownEvent e = new _Dgic_h264Events_MouseDownEvent(button, shift, x, y);
             // The host control is passed as sender, so handlers never see this relay object.
             this.parent.RaiseOnMouseDownEvent(parent, e);
         }
         
         public virtual void MouseUp(short button, short shift, int x, int y)
         {
-            _DgalrotorEvents_MouseUpEvent e = new _DgalrotorEvents_MouseUpEvent(button, shift, x, y);
+            _Dgic_h264Events_MouseUpEvent e = new _Dgic_h264Events_MouseUpEvent(button, shift, x, y);
             this.parent.RaiseOnMouseUpEvent(parent, e);
         }
         
         public virtual void KeyDown(ref short keyCode, short shift)
         {
-            _DgalrotorEvents_KeyDownEvent e = new _DgalrotorEvents_KeyDownEvent(keyCode, shift);
+            _Dgic_h264Events_KeyDownEvent e = new _Dgic_h264Events_KeyDownEvent(keyCode, shift);
             this.parent.RaiseOnKeyDownEvent(parent, e);
             // Handlers may change e.keyCode; writing it back through the ref parameter hands the
             // host's change back to the component. The same applies in KeyUp.
@@ -41,7 +41,7 @@ namespace AxsolbeVik {
         
         public virtual void KeyUp(ref short keyCode, short shift)
         {
-            _DgalrotorEvents_KeyUpEvent e = new _DgalrotorEvents_KeyUpEvent(keyCode, shift);
+            _Dgic_h264Events_KeyUpEvent e = new _Dgic_h264Events_KeyUpEvent(keyCode, shift);
             this.parent.RaiseOnKeyUpEvent(parent, e);
             keyCode = e.keyCode;
         }
@@ -54,7 +54,7 @@ namespace AxsolbeVik {
         
         public virtual void EventNoti(uint uID, int notify, int lParam, string strParam)
         {
-            _DgalrotorEvents_EventNotiEvent e = new _DgalrotorEvents_EventNotiEvent(uID, notify, lParam, strParam);
+            _Dgic_h264Events_EventNotiEvent e = new _Dgic_h264Events_EventNotiEvent(uID, notify, lParam, strParam);
             this.parent.RaiseOnEventNoti(parent, e);
         }
     }

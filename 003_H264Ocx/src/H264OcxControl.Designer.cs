@@ -42,6 +42,8 @@ namespace H264Ocx
             this.axgic_h2641.OcxState = ((System.Windows.Forms.AxHost.State)(resources.GetObject("axgic_h2641.OcxState")));
             this.axgic_h2641.Size = new System.Drawing.Size(234, 175);
             this.axgic_h2641.TabIndex = 0;
+            this.axgic_h2641.MouseDownEvent += new AxsolbeVik._Dgic_h264Events_MouseDownEventHandler(this.axgic_h2641_MouseDownEvent);
+            this.axgic_h2641.MouseUpEvent += new AxsolbeVik._Dgic_h264Events_MouseUpEventHandler(this.axgic_h2641_MouseUpEvent);
             // 
             // H264OcxControl
             // 

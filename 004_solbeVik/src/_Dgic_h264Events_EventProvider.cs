@@ -291,5 +291,56 @@ namespace solbeVik {
             this.Finalize();
             GC.SuppressFinalize(this);
         }
+
+        /// <summary>
+        /// Unadvises every sink helper still connected and releases the connection point.
+        /// </summary>
+#pragma warning disable 0465
+        public void Finalize() {
+            lock(this)
+            {
+                if (m_ConnectionPoint == null)
+                    return;
+                int count = m_aEventSinkHelpers.Count;
+                for (int i = 0; i < count; i++) {
+                    _Dgic_h264Events_SinkHelper helper = (_Dgic_h264Events_SinkHelper) m_aEventSinkHelpers[i];
+                    m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                }
+                Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
+        }
+#pragma warning restore 0465
+
+        event _Dgic_h264Events_MouseDownEventHandler _Dgic_h264Events_Event.MouseDown {
+            add { add_MouseDown(value); }
+            remove { remove_MouseDown(value); }
+        }
+
+        event _Dgic_h264Events_MouseUpEventHandler _Dgic_h264Events_Event.MouseUp {
+            add { add_MouseUp(value); }
+            remove { remove_MouseUp(value); }
+        }
+
+        event _Dgic_h264Events_KeyDownEventHandler _Dgic_h264Events_Event.KeyDown {
+            add { add_KeyDown(value); }
+            remove { remove_KeyDown(value); }
+        }
+
+        event _Dgic_h264Events_KeyUpEventHandler _Dgic_h264Events_Event.KeyUp {
+            add { add_KeyUp(value); }
+            remove { remove_KeyUp(value); }
+        }
+
+        event _Dgic_h264Events_DblClickEventHandler _Dgic_h264Events_Event.DblClick {
+            add { add_DblClick(value); }
+            remove { remove_DblClick(value); }
+        }
+
+        event _Dgic_h264Events_EventNotiEventHandler _Dgic_h264Events_Event.EventNoti {
+            add { add_EventNoti(value); }
+            remove { remove_EventNoti(value); }
+        }
     }
 }

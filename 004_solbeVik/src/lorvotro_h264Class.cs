@@ -438,5 +438,17 @@ namespace solbeVik {
         [DispId(91)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern int OpenURL([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrURL);
+        
+        public virtual extern event _Dgic_h264Events_MouseDownEventHandler MouseDown;
+        
+        public virtual extern event _Dgic_h264Events_MouseUpEventHandler MouseUp;
+        
+        public virtual extern event _Dgic_h264Events_KeyDownEventHandler KeyDown;
+        
+        public virtual extern event _Dgic_h264Events_KeyUpEventHandler KeyUp;
+        
+        public virtual extern event _Dgic_h264Events_DblClickEventHandler DblClick;
+        
+        public virtual extern event _Dgic_h264Events_EventNotiEventHandler EventNoti;
     }
 }
