@@ -43,7 +43,7 @@ namespace BlackBox.Tests
                 "$GPRMC,101500,A,3731.1234,N,12658.5678,E,10.5,90.0,010120,,*6A\r\n", bin,
                 "$GSENSOR,0.12,-1.5,1.00", bin,
                 "$GPRMC,101501,V,,,,,,,010120,,*4B\r\n",
-                "$GSENSOR,2,0.5,-0.25*00", bin);
+                "$GSENSOR,2,0.5,-0.25*00", bin, "$GPRMC,101502,A,37");
             HD_SensorData data = new HD_SensorData();
             CultureInfo culture = Thread.CurrentThread.CurrentCulture;
             Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");

@@ -91,11 +91,14 @@ namespace HD_BlackBoxSensorData
             return BlackBoxMetaData_Error.NoError;
         }
 
+        /// <summary>
+        /// A sentence cut short (by the end of the file, say) has too few fields and is skipped.
+        /// </summary>
         private void AddSentence(string sentence)
         {
             string[] f = sentence.Split(',');
 
-            if (f[0] == "GPRMC")
+            if (f[0] == "GPRMC" && f.Length > 7)
             {
                 // RMC: time, status, latitude, N/S, longitude, E/W, speed over ground (knots), ...
                 GPSData gps = new GPSData();
@@ -106,7 +109,7 @@ namespace HD_BlackBoxSensorData
                 gps.GPS_speed = f[7];
                 gpsdataList.Add(gps);
             }
-            else if (f[0] == "GSENSOR")
+            else if (f[0] == "GSENSOR" && f.Length > 3)
             {
                 GSensorData g = new GSensorData();
                 g.GSensorX = float.Parse(f[1], CultureInfo.InvariantCulture);
