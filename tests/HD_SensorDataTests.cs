@@ -36,14 +36,16 @@ namespace BlackBox.Tests
         }
 
         [Fact]
-        public void SentencesAmongBinaryBytesGiveGpsEntriesAndGSensorSamplesInFileOrder()
+        public void SentencesAmongBinaryBytesGiveGpsEntriesAndGSensorSamplesInFileOrderSkippingCutOrBadOnes()
         {
             byte[] bin = { 0x00, 0xFF, 0x24, 0x01, 0x47, 0x80 };
             string file = Recording("rec.avi", bin,
                 "$GPRMC,101500,A,3731.1234,N,12658.5678,E,10.5,90.0,010120,,*6A\r\n", bin,
                 "$GSENSOR,0.12,-1.5,1.00", bin,
-                "$GPRMC,101501,V,,,,,,,010120,,*4B\r\n",
-                "$GSENSOR,2,0.5,-0.25*00", bin, "$GPRMC,101502,A,37");
+                "$GSENSOR,0.1,0.2,0.3$GPRMC,101501,V,,,,,,,010120,,*4B\r\n",
+                "$GSENSOR,0.1,,0.3*00$GSENSOR,2,0.5,-0.25*00", bin,
+                "$GSENSOR,0.1,0.2,0.300dc", bin, "$GSENSOR,3,3,3\n",
+                "$GPRMC,101502,A,3731.1,N,12658.5,E,1");
             HD_SensorData data = new HD_SensorData();
             CultureInfo culture = Thread.CurrentThread.CurrentCulture;
             Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
@@ -64,11 +66,12 @@ namespace BlackBox.Tests
                 new[] { fix.GPS_latitude, fix.GPS_latitude_NS, fix.GPS_longitude, fix.GPS_longitude_EW, fix.GPS_speed });
             Assert.Equal("", data.gpsdataList[1].GPS_speed);
             Assert.Equal("", data.gpsdataList[1].GPS_latitude);
-            Assert.Equal(2, data.gsensorList.Count);
+            Assert.Equal(3, data.gsensorList.Count);
             Assert.Equal(new[] { 0.12f, -1.5f, 1.00f },
                 new[] { data.gsensorList[0].GSensorX, data.gsensorList[0].GSensorY, data.gsensorList[0].GSensorZ });
             Assert.Equal(new[] { 2f, 0.5f, -0.25f },
                 new[] { data.gsensorList[1].GSensorX, data.gsensorList[1].GSensorY, data.gsensorList[1].GSensorZ });
+            Assert.Equal(3f, data.gsensorList[2].GSensorZ);
         }
 
         [Fact]

@@ -43,7 +43,8 @@ namespace HD_BlackBoxSensorData
         /// <summary>
         /// Scans the whole recording for the ASCII sentences among its bytes, in file order. A
         /// sentence starts at '$' and ends at its checksum '*', a line end or any other byte that
-        /// is not printable ASCII.
+        /// is not printable ASCII; one that the next '$' or the end of the file reaches first is cut
+        /// short and skipped.
         /// </summary>
         public BlackBoxMetaData_Error ReadData(string mediaFile)
         {
@@ -60,7 +61,6 @@ namespace HD_BlackBoxSensorData
                     {
                         if (b == '$')
                         {
-                            if (sentence != null) AddSentence(sentence.ToString());
                             sentence = new StringBuilder();
                         }
                         else if (sentence != null)
@@ -76,7 +76,6 @@ namespace HD_BlackBoxSensorData
                             }
                         }
                     }
-                    if (sentence != null) AddSentence(sentence.ToString());
                 }
             }
             catch (IOException)
@@ -92,7 +91,7 @@ namespace HD_BlackBoxSensorData
         }
 
         /// <summary>
-        /// A sentence cut short (by the end of the file, say) has too few fields and is skipped.
+        /// A sentence with too few fields, or a $GSENSOR whose values do not all parse, is skipped.
         /// </summary>
         private void AddSentence(string sentence)
         {
@@ -112,10 +111,12 @@ namespace HD_BlackBoxSensorData
             else if (f[0] == "GSENSOR" && f.Length > 3)
             {
                 GSensorData g = new GSensorData();
-                g.GSensorX = float.Parse(f[1], CultureInfo.InvariantCulture);
-                g.GSensorY = float.Parse(f[2], CultureInfo.InvariantCulture);
-                g.GSensorZ = float.Parse(f[3], CultureInfo.InvariantCulture);
-                gsensorList.Add(g);
+                if (float.TryParse(f[1], NumberStyles.Float, CultureInfo.InvariantCulture, out g.GSensorX)
+                    && float.TryParse(f[2], NumberStyles.Float, CultureInfo.InvariantCulture, out g.GSensorY)
+                    && float.TryParse(f[3], NumberStyles.Float, CultureInfo.InvariantCulture, out g.GSensorZ))
+                {
+                    gsensorList.Add(g);
+                }
             }
         }
     }
