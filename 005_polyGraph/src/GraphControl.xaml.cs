@@ -88,8 +88,8 @@ namespace polyGraph
 
             // Each of these setters redraws the labels straight away with the previous Height. The
             // DrawGraph calls below redraw them again once Height is 110.
-            Graph.YOriginValue = 1.00;
-            Graph.YFullscaleValue = -1.00;
+            Graph.YOriginValue = -1.00;
+            Graph.YFullscaleValue = 1.00;
             Graph.Width = 475;
             Graph.Height = 110;
 

@@ -230,7 +230,7 @@ namespace polyGraph
             _data = new float[Data.Length];
             Array.Copy(Data, _data, Data.Length);
 
-            _verticalscale = 0.5;
+            _verticalscale = YScale;
 
             Polyline oPolyline = MakeGraph(Data, YScale, clr);
  
