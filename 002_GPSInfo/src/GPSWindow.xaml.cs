@@ -72,6 +72,7 @@ namespace GPSInfo
                 {
                     // An unknown unit blanks the unit label but keeps the earlier speed text.
                     spdUnit.Text = "";
+                    if (sec < 0) return;
                 }
 
                 lati1.Text = String.Format( "{0}", bbdParse.gpsdataList[sec].GPS_latitude);
@@ -103,7 +104,10 @@ namespace GPSInfo
         private void label1_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
         {
             // Clicking the speed label raises spd_MouseLeftButtonDown.
-            spd_MouseLeftButtonDown();
+            if (null != spd_MouseLeftButtonDown)
+            {
+                spd_MouseLeftButtonDown();
+            }
         }
     }
 }
