@@ -841,6 +841,8 @@ namespace Lorvotro.BlackBox {
         private void ResetCameraAll() {
             if (GetCurrentChannel(currentCH) == BlackBox_CurrentChannel.ONE_CHANNEL) {
                 this.grid_ocx_1ch.Children.Clear();
+                globalClick.controlList.Remove(m_ax0cx[0].GetOcxControl());
+                m_ax0cx[0].Dispose();
 
                 m_ax0cx[0] = this.addAxObject<H264Ocx.H264OcxControl>(this.grid_ocx_1ch);
 
@@ -849,6 +851,10 @@ namespace Lorvotro.BlackBox {
             else if (GetCurrentChannel(currentCH) == BlackBox_CurrentChannel.TWO_CHANNEL) {
                 this.grid_ocx_2ch_front.Children.Clear();
                 this.grid_ocx_2ch_rear.Children.Clear();
+                globalClick.controlList.Remove(m_ax0cx[1].GetOcxControl());
+                globalClick.controlList.Remove(m_ax0cx[2].GetOcxControl());
+                m_ax0cx[1].Dispose();
+                m_ax0cx[2].Dispose();
 
                 m_ax0cx[1] = this.addAxObject<H264Ocx.H264OcxControl>(this.grid_ocx_2ch_front);
                 m_ax0cx[2] = this.addAxObject<H264Ocx.H264OcxControl>(this.grid_ocx_2ch_rear);
@@ -860,6 +866,8 @@ namespace Lorvotro.BlackBox {
         private void ResetRearCamera()
         {            
                 this.grid_ocx_2ch_rear.Children.Clear();                
+                globalClick.controlList.Remove(m_ax0cx[2].GetOcxControl());
+                m_ax0cx[2].Dispose();
                 m_ax0cx[2] = this.addAxObject<H264Ocx.H264OcxControl>(this.grid_ocx_2ch_rear);
                 globalClick.controlList.Add(m_ax0cx[2].GetOcxControl());
         }
@@ -1045,7 +1053,7 @@ namespace Lorvotro.BlackBox {
                                 _width = 700;
                                 _height = 450;
 
-                                this.end_X = X - 55;
+                                this.end_X = X - 60;
                                 this.end_Y = Y;
                                 
 
@@ -1107,11 +1115,13 @@ namespace Lorvotro.BlackBox {
                             this.m_ax0cx[1].H264_Caputure("zoomcap.jpg");
                             this.m_ax0cx[1].H264_GetVideoSize(
                                  ref width,ref height);
+                            twoCH_zoom = 1;
                         }
                         else if (sender == this.m_ax0cx[2].GetOcxControl()) {
                             this.m_ax0cx[2].H264_Caputure("zoomcap.jpg");
                             this.m_ax0cx[2].H264_GetVideoSize(
                                  ref width,ref height);
+                            twoCH_zoom = 2;
                         }
                         else 
                         {
@@ -1494,7 +1504,8 @@ namespace Lorvotro.BlackBox {
                     this.mw1.ShowDialog();
                 }
                 catch (Exception) {
-                    
+                    this.IsHitTestVisible = true;
+                    this.bOpenedMediaWindow = false;
                 }
             }
         }
@@ -1558,16 +1569,18 @@ namespace Lorvotro.BlackBox {
             this.IsHitTestVisible = true;
             ResetCameraAll();
 
+            int listCount = FileList.SelectedTabItem() == 1 ? FileList.fileListMotion.Count :
+                            FileList.SelectedTabItem() == 2 ? FileList.fileListEvent.Count : FileList.fileListNormal.Count;
 
             int height = 0;
             int width = 0;
 
             if (GetCurrentChannel(currentCH) == BlackBox_CurrentChannel.ONE_CHANNEL) {
                 if (time < 0) {
-                    if (this.currentIndex == FileList.fileListNormal.Count - 1) {
+                    if (this.currentIndex == listCount - 1) {
                         this.currentIndex = 0;
                     }
-                    else if (this.currentIndex < FileList.fileListNormal.Count - 1) {
+                    else if (this.currentIndex < listCount - 1) {
                         this.currentIndex++;
                     }
 
@@ -1683,10 +1696,10 @@ namespace Lorvotro.BlackBox {
             }
             else if (GetCurrentChannel(currentCH) == BlackBox_CurrentChannel.TWO_CHANNEL) {
                 if (time < 0) {
-                    if (this.currentIndex == FileList.fileListNormal.Count - 1) {
+                    if (this.currentIndex == listCount - 1) {
                         this.currentIndex = 0;
                     }
-                    else if (this.currentIndex < FileList.fileListNormal.Count - 1) {
+                    else if (this.currentIndex < listCount - 1) {
                         this.currentIndex++;
                     }
 
@@ -2698,6 +2711,7 @@ namespace Lorvotro.BlackBox {
 
                         this.BBD_Parsing(mediaFileName);
                         this.m_ax0cx[0].H264_OpenFile(this.mediaFileName);
+                        FileList.playing_filename = mediaFileName;
                         FileList.SetCurrentTabItemPosition(2, this.currentIndex);
                         break;
                 }
@@ -3047,6 +3061,8 @@ namespace Lorvotro.BlackBox {
                         }
                         else {
                             checkedRearCh = true;
+                            this.media2ch = FileList.fileListNormal[this.currentIndex].currentPath +
+                                        FileList.fileListNormal[this.currentIndex].rearfileName;
                             this.m_ax0cx[1].H264_OpenFile(this.mediaFileName);
                             System.Threading.Thread.Sleep(100);
                             this.m_ax0cx[2].H264_OpenFile(this.media2ch);
@@ -3070,6 +3086,8 @@ namespace Lorvotro.BlackBox {
                         }
                         else {
                             checkedRearCh = true;
+                            this.media2ch = FileList.fileListMotion[this.currentIndex].currentPath +
+                                        FileList.fileListMotion[this.currentIndex].rearfileName;
                             this.m_ax0cx[1].H264_OpenFile(this.mediaFileName);
                             System.Threading.Thread.Sleep(100);
                             this.m_ax0cx[2].H264_OpenFile(this.media2ch);
@@ -3094,6 +3112,8 @@ namespace Lorvotro.BlackBox {
                         }
                         else {
                             checkedRearCh = true;
+                            this.media2ch = FileList.fileListEvent[this.currentIndex].currentPath +
+                                        FileList.fileListEvent[this.currentIndex].rearfileName;
                             this.m_ax0cx[1].H264_OpenFile(this.mediaFileName);
                             System.Threading.Thread.Sleep(100);
                             this.m_ax0cx[2].H264_OpenFile(this.media2ch);
@@ -3378,6 +3398,8 @@ namespace Lorvotro.BlackBox {
                 gSensorTemp3 = hdParsingSensor.gsensorList[gSensorTemp].GSensorZ;
             }
 
+            bool noGpsData = ptsec >= hdParsingSensor.gpsdataList.Count || hdParsingSensor.gpsdataList[ptsec].GPS_latitude == "";
+
             if (GetCurrentChannel(currentCH) == BlackBox_CurrentChannel.ONE_CHANNEL) {
                 string capFileName = "printingimage0.jpg";
                 m_ax0cx[0].H264_Caputure(capFileName);
@@ -3387,20 +3409,20 @@ namespace Lorvotro.BlackBox {
 
                 string print_impage_path = strCurrentPath + "\\" + capFileName;
 
-                if (hdParsingSensor.gpsdataList.Count == 0 && hdParsingSensor.gsensorList.Count == 0) {
+                if (noGpsData && hdParsingSensor.gsensorList.Count == 0) {
                     PrintOneChannel(mediaFileName, print_impage_path, 0, 0, 0, 0, 0);
                 }
-                else if (hdParsingSensor.gpsdataList.Count == 0 && hdParsingSensor.gsensorList.Count != 0) {
+                else if (noGpsData && hdParsingSensor.gsensorList.Count != 0) {
                     PrintOneChannel(mediaFileName, print_impage_path, 0, 0,
                               gSensorTemp1, gSensorTemp2, gSensorTemp3);
                 }
-                else if (hdParsingSensor.gpsdataList.Count != 0 && hdParsingSensor.gsensorList.Count == 0) {
+                else if (!noGpsData && hdParsingSensor.gsensorList.Count == 0) {
                     PrintOneChannel(mediaFileName, print_impage_path,
                               Convert.ToDouble(hdParsingSensor.gpsdataList[ptsec].GPS_latitude),
                               Convert.ToDouble(hdParsingSensor.gpsdataList[ptsec].GPS_longitude),
                               0, 0, 0);
                 }
-                else if (hdParsingSensor.gpsdataList.Count != 0 && hdParsingSensor.gsensorList.Count != 0) {
+                else if (!noGpsData && hdParsingSensor.gsensorList.Count != 0) {
                     PrintOneChannel(mediaFileName, print_impage_path,
                               Convert.ToDouble(hdParsingSensor.gpsdataList[ptsec].GPS_latitude),
                               Convert.ToDouble(hdParsingSensor.gpsdataList[ptsec].GPS_longitude),
@@ -3420,20 +3442,20 @@ namespace Lorvotro.BlackBox {
                 string print_impage_path1 = strCurrentPath + "\\" + capFileName1;
                 string print_impage_path2 = strCurrentPath + "\\" + capFileName2;
 
-                if (hdParsingSensor.gpsdataList.Count == 0 && hdParsingSensor.gsensorList.Count == 0) {
+                if (noGpsData && hdParsingSensor.gsensorList.Count == 0) {
                     PrintTwoChannel(mediaFileName, print_impage_path1, print_impage_path2,
                                     0, 0, 0, 0, 0);
                 }
-                else if (hdParsingSensor.gpsdataList.Count != 0 && hdParsingSensor.gsensorList.Count == 0) {
+                else if (!noGpsData && hdParsingSensor.gsensorList.Count == 0) {
                     PrintTwoChannel(mediaFileName, print_impage_path1, print_impage_path2,
                                     Convert.ToDouble(hdParsingSensor.gpsdataList[ptsec].GPS_latitude),
                                     Convert.ToDouble(hdParsingSensor.gpsdataList[ptsec].GPS_longitude), 0, 0, 0);
                 }
-                else if (hdParsingSensor.gpsdataList.Count == 0 && hdParsingSensor.gsensorList.Count != 0) {
+                else if (noGpsData && hdParsingSensor.gsensorList.Count != 0) {
                     PrintTwoChannel(mediaFileName, print_impage_path1, print_impage_path2,
                                                   0, 0, gSensorTemp1, gSensorTemp2, gSensorTemp3);
                 }
-                else if (hdParsingSensor.gpsdataList.Count != 0 && hdParsingSensor.gsensorList.Count != 0) {
+                else if (!noGpsData && hdParsingSensor.gsensorList.Count != 0) {
                     PrintTwoChannel(mediaFileName, print_impage_path1, print_impage_path2,
                                        Convert.ToDouble(hdParsingSensor.gpsdataList[ptsec].GPS_latitude),
                                        Convert.ToDouble(hdParsingSensor.gpsdataList[ptsec].GPS_longitude),
