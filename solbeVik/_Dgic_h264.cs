@@ -3,12 +3,12 @@ namespace solbeVik {
     
     
     /// <summary>
-    /// Dispatch-only interface: TypeLibType 4096 marks it dispatchable, and InterfaceIsIDispatch
+    /// Dispatch-only interface: TypeLibType marks it dispatchable, and InterfaceIsIDispatch
     /// routes every call through IDispatch.Invoke by DispId. The numeric DispIds, not the member
     /// order or the names, bind each method, so changing an id breaks the call even when the
     /// signature still matches.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("204B6EB4-E041-40A3-B816-F694CB50B611")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]

@@ -5,7 +5,6 @@ using System.Runtime.InteropServices;
 using Microsoft.Win32;
 using System.Collections;
 using System.Runtime.InteropServices.ComTypes;
-using ConnectionPointCookie = System.Runtime.InteropServices.ComTypes.IConnectionPoint;
 
 namespace solbeVik {
     internal sealed partial class _Dgic_h264Events_EventProvider : _Dgic_h264Events_Event , IDisposable {
@@ -14,13 +13,10 @@ namespace solbeVik {
         /// only while m_ConnectionPoint is null.
         /// </summary>
         private void Init() {
-            IConnectionPoint tempConnectionPoint = null;
             // This GUID must name the event interface the control exposes; otherwise
             // FindConnectionPoint fails and the add throws.
-            Guid eventsGuid = new Guid(new byte[] { 
-                0x6a, 0x70, 0xfb, 0x2c, 0x55, 0xf6, 0xfc, 0x42, 0x83, 0x5, 0x5e, 0x7f, 0x2c, 0x79, 0x41, 0xe2});
-            m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out tempConnectionPoint);
-            m_ConnectionPoint = (ConnectionPointCookie) tempConnectionPoint;
+            Guid eventsGuid = typeof(_Dgic_h264Events).GUID;
+            m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out m_ConnectionPoint);
             // Each connect starts a new list, so helpers from an earlier connection are never
             // reused.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -286,7 +282,7 @@ namespace solbeVik {
         }
         private IConnectionPointContainer m_ConnectionPointContainer;
         private System.Collections.ArrayList m_aEventSinkHelpers;
-        private ConnectionPointCookie m_ConnectionPoint;
+        private IConnectionPoint m_ConnectionPoint;
         public void Dispose() {
             this.Finalize();
             GC.SuppressFinalize(this);

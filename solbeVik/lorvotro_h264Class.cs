@@ -4,10 +4,9 @@ namespace solbeVik {
     
     
     /// <summary>
-    /// TypeLibType 34 combines FCanCreate (2) and FControl (32): the type library marks this
-    /// coclass as creatable and as an ActiveX control.
+    /// The type library marks this coclass as creatable and as an ActiveX control.
     /// </summary>
-    [TypeLibType(((System.Int16)(34)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl)]
     [Guid("4DA116B7-7583-4337-937D-C29FE68555C7")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("solbeVik._Dgic_h264Events\0\0")]
