@@ -47,7 +47,7 @@ namespace Lorvotro.BlackBox {
 
         private ZoomWindow zw;
 
-        public H264Ocx.H264OcxControl[] m_ax0cx;
+        public H264Ocx.H264OcxControl[] m_axOcx;
 
         public enum BlackBox_CurrentChannel {
 
@@ -268,11 +268,11 @@ namespace Lorvotro.BlackBox {
         private void MainWindow_Loaded(object sender, RoutedEventArgs e) {
            
             this.bOpenedMediaWindow = false;
-            m_ax0cx = new H264Ocx.H264OcxControl[3];            
+            m_axOcx = new H264Ocx.H264OcxControl[3];            
 
-            m_ax0cx[0] = this.addAxObject<H264Ocx.H264OcxControl>(this.grid_ocx_1ch);
-            m_ax0cx[1] = this.addAxObject<H264Ocx.H264OcxControl>(this.grid_ocx_2ch_front);
-            m_ax0cx[2] = this.addAxObject<H264Ocx.H264OcxControl>(this.grid_ocx_2ch_rear);
+            m_axOcx[0] = this.addAxObject<H264Ocx.H264OcxControl>(this.grid_ocx_1ch);
+            m_axOcx[1] = this.addAxObject<H264Ocx.H264OcxControl>(this.grid_ocx_2ch_front);
+            m_axOcx[2] = this.addAxObject<H264Ocx.H264OcxControl>(this.grid_ocx_2ch_rear);
            
             fileRead = new File();
             captureCount = fileRead.LoadFileToCount(ref capturePath);
@@ -281,9 +281,9 @@ namespace Lorvotro.BlackBox {
             globalClick = new GlobalMouseHandler();
 
             System.Windows.Forms.Application.AddMessageFilter(globalClick);
-            globalClick.controlList.Add(m_ax0cx[0].GetOcxControl());           
-            globalClick.controlList.Add(m_ax0cx[1].GetOcxControl());
-            globalClick.controlList.Add(m_ax0cx[2].GetOcxControl());          
+            globalClick.controlList.Add(m_axOcx[0].GetOcxControl());           
+            globalClick.controlList.Add(m_axOcx[1].GetOcxControl());
+            globalClick.controlList.Add(m_axOcx[2].GetOcxControl());          
 
             globalClick.OcxLeftMouseDown += new GlobalMouseHandler.OCX_LeftMouseDownEventHandler(this.H264Control_MouseDown2);
             globalClick.OcxLeftMouseUp += new GlobalMouseHandler.OCX_LeftMouseUpEventHandler(this.H264Control_MouseUp2);            
@@ -329,7 +329,7 @@ namespace Lorvotro.BlackBox {
         private void CloseAllMedia() {
             if (GetCurrentChannel(currentCH) == BlackBox_CurrentChannel.ONE_CHANNEL) {
                 if (nowPlaying) {
-                    m_ax0cx[0].H264_Stop();
+                    m_axOcx[0].H264_Stop();
                     nowPlaying = false;
                 }
                 InitialValue();
@@ -338,8 +338,8 @@ namespace Lorvotro.BlackBox {
             }
             else if (GetCurrentChannel(currentCH) == BlackBox_CurrentChannel.TWO_CHANNEL) {
                 if (nowPlaying) {
-                    m_ax0cx[1].H264_Stop();
-                    m_ax0cx[2].H264_Stop();
+                    m_axOcx[1].H264_Stop();
+                    m_axOcx[2].H264_Stop();
                     nowPlaying = false;
                 }
                 InitialValue();
@@ -421,7 +421,7 @@ namespace Lorvotro.BlackBox {
                    channelType > BlackBox_ViewType.TWO_CHANNEL_REAR_VIEW) return;
 
        
-            m_ax0cx[(int)channelType].H264_GetVideoSize(
+            m_axOcx[(int)channelType].H264_GetVideoSize(
                                   ref width_,ref height_);
            
             if (height_ != 0 && width_ != 0)
@@ -433,7 +433,7 @@ namespace Lorvotro.BlackBox {
             {
                 for (int cnt = 0; true; ++cnt)
                 {
-                    m_ax0cx[(int)channelType].H264_GetVideoSize(
+                    m_axOcx[(int)channelType].H264_GetVideoSize(
                                    ref width_, ref height_);
 
                     if (height_ != 0 && width_ != 0)
@@ -516,7 +516,7 @@ namespace Lorvotro.BlackBox {
                 FileList.playing_filename = strTemp;
                 BBD_Parsing(strTemp);
                 if (GetCurrentChannel(currentCH) == BlackBox_CurrentChannel.ONE_CHANNEL) {
-                    m_ax0cx[0].H264_OpenFile(mediaFileName);
+                    m_axOcx[0].H264_OpenFile(mediaFileName);
                     checkVideoSize(
                            ref width_1ch, ref height_1ch, BlackBox_ViewType.ONE_CHANNEL_VIEW);
 
@@ -536,7 +536,7 @@ namespace Lorvotro.BlackBox {
                 }
                 else if (GetCurrentChannel(currentCH) == BlackBox_CurrentChannel.TWO_CHANNEL) {
                     if (media2ch == null) {
-                        m_ax0cx[1].H264_OpenFile(mediaFileName);
+                        m_axOcx[1].H264_OpenFile(mediaFileName);
                         checkVideoSize(
                                ref width, ref height, BlackBox_ViewType.TWO_CHANNEL_FRONT_VIEW);
 
@@ -559,7 +559,7 @@ namespace Lorvotro.BlackBox {
                         SetDiaplayFileName(mediaFileName, null);
                     }
                     else {
-                        m_ax0cx[1].H264_OpenFile(mediaFileName);
+                        m_axOcx[1].H264_OpenFile(mediaFileName);
                         checkVideoSize(
                            ref width, ref height,BlackBox_ViewType.TWO_CHANNEL_FRONT_VIEW);
                        
@@ -579,7 +579,7 @@ namespace Lorvotro.BlackBox {
                             grid_ocx_2ch_front.Height = height;
                         }
 
-                        m_ax0cx[2].H264_OpenFile(media2ch);
+                        m_axOcx[2].H264_OpenFile(media2ch);
                         checkVideoSize(
                             ref width, ref height, BlackBox_ViewType.TWO_CHANNEL_REAR_VIEW);
 
@@ -608,11 +608,11 @@ namespace Lorvotro.BlackBox {
                     mediaFileName = strTemp;
                     FileList.playing_filename = strTemp;
                     if (GetCurrentChannel(currentCH) == BlackBox_CurrentChannel.ONE_CHANNEL) {
-                        m_ax0cx[0].H264_Stop();
+                        m_axOcx[0].H264_Stop();
                         ResetCameraAll();
                         InitialValue();
                         BBD_Parsing(strTemp);
-                        m_ax0cx[0].H264_OpenFile(mediaFileName);
+                        m_axOcx[0].H264_OpenFile(mediaFileName);
 
                         checkVideoSize(
                             ref width_1ch, ref height_1ch, BlackBox_ViewType.ONE_CHANNEL_VIEW);
@@ -633,13 +633,13 @@ namespace Lorvotro.BlackBox {
                         SetDiaplayFileName(mediaFileName, null);
                     }
                     else if (GetCurrentChannel(currentCH) == BlackBox_CurrentChannel.TWO_CHANNEL) {
-                        m_ax0cx[1].H264_Stop();
-                        m_ax0cx[2].H264_Stop();
+                        m_axOcx[1].H264_Stop();
+                        m_axOcx[2].H264_Stop();
                         ResetCameraAll();
                         InitialValue();
                         BBD_Parsing(strTemp);
                         if (media2ch == null) {
-                            m_ax0cx[1].H264_OpenFile(mediaFileName);
+                            m_axOcx[1].H264_OpenFile(mediaFileName);
                             checkVideoSize(
                               ref width, ref height, BlackBox_ViewType.TWO_CHANNEL_FRONT_VIEW);
                             if (width > 398)
@@ -661,7 +661,7 @@ namespace Lorvotro.BlackBox {
                             SetDiaplayFileName(mediaFileName, null);
                         }
                         else {
-                            m_ax0cx[1].H264_OpenFile(mediaFileName);
+                            m_axOcx[1].H264_OpenFile(mediaFileName);
                             checkVideoSize(
                                ref width, ref height,BlackBox_ViewType.TWO_CHANNEL_FRONT_VIEW);
                           
@@ -681,7 +681,7 @@ namespace Lorvotro.BlackBox {
                                 grid_ocx_2ch_front.Height = height;
                             }
 
-                            m_ax0cx[2].H264_OpenFile(media2ch);
+                            m_axOcx[2].H264_OpenFile(media2ch);
                             checkVideoSize(
                               ref width, ref height,BlackBox_ViewType.TWO_CHANNEL_REAR_VIEW);
                             
@@ -735,14 +735,14 @@ namespace Lorvotro.BlackBox {
             int m, s;
 
             if (GetCurrentChannel(currentCH) == BlackBox_CurrentChannel.ONE_CHANNEL) {
-                currentTime = m_ax0cx[0].H264_GetPosionTime();
+                currentTime = m_axOcx[0].H264_GetPosionTime();
                 if (currentTime > 0)
                 {
                     oldValueTime = currentTime;
                 }
             }
             else if (GetCurrentChannel(currentCH) == BlackBox_CurrentChannel.TWO_CHANNEL) {
-                currentTime = m_ax0cx[1].H264_GetPosionTime();
+                currentTime = m_axOcx[1].H264_GetPosionTime();
                 if (currentTime > 0)
                 {
                     oldValueTime = currentTime;
@@ -777,11 +777,11 @@ namespace Lorvotro.BlackBox {
             if (isSliderDragging) {
                 if (this.mediaSlider.Value < this.mediaSlider.Maximum - 300) {
                     if (GetCurrentChannel(currentCH) == BlackBox_CurrentChannel.ONE_CHANNEL) {
-                        m_ax0cx[0].H264_SetPositionByTime((int)Math.Floor(this.mediaSlider.Value));
+                        m_axOcx[0].H264_SetPositionByTime((int)Math.Floor(this.mediaSlider.Value));
                     }
                     else if (GetCurrentChannel(currentCH) == BlackBox_CurrentChannel.TWO_CHANNEL) {
-                        m_ax0cx[1].H264_SetPositionByTime((int)Math.Floor(this.mediaSlider.Value));
-                        m_ax0cx[2].H264_SetPositionByTime((int)Math.Floor(this.mediaSlider.Value));
+                        m_axOcx[1].H264_SetPositionByTime((int)Math.Floor(this.mediaSlider.Value));
+                        m_axOcx[2].H264_SetPositionByTime((int)Math.Floor(this.mediaSlider.Value));
                     }
                 }
 
@@ -796,20 +796,20 @@ namespace Lorvotro.BlackBox {
             if (this.mediaSlider.Value > this.mediaSlider.Maximum - 300) {
                 if (this.mediaPause) {
                     if (GetCurrentChannel(currentCH) == BlackBox_CurrentChannel.ONE_CHANNEL) {
-                        this.m_ax0cx[0].H264_SetPositionByTime((int)Math.Floor((double)this.mediaSlider.Maximum));
+                        this.m_axOcx[0].H264_SetPositionByTime((int)Math.Floor((double)this.mediaSlider.Maximum));
                     }
                     else if (GetCurrentChannel(currentCH) == BlackBox_CurrentChannel.TWO_CHANNEL) {
-                        this.m_ax0cx[1].H264_SetPositionByTime((int)Math.Floor((double)this.mediaSlider.Maximum));
-                        this.m_ax0cx[2].H264_SetPositionByTime((int)Math.Floor((double)this.mediaSlider.Maximum));
+                        this.m_axOcx[1].H264_SetPositionByTime((int)Math.Floor((double)this.mediaSlider.Maximum));
+                        this.m_axOcx[2].H264_SetPositionByTime((int)Math.Floor((double)this.mediaSlider.Maximum));
                     }
                 }
                 else {
                     if (GetCurrentChannel(currentCH) == BlackBox_CurrentChannel.ONE_CHANNEL)
-                        this.m_ax0cx[0].H264_Stop();
+                        this.m_axOcx[0].H264_Stop();
                     else if (GetCurrentChannel(currentCH) == BlackBox_CurrentChannel.TWO_CHANNEL)
                     {
-                        this.m_ax0cx[1].H264_Stop();
-                        this.m_ax0cx[2].H264_Stop();
+                        this.m_axOcx[1].H264_Stop();
+                        this.m_axOcx[2].H264_Stop();
                     }                    
 
                     this.AutoPlayNextFile();
@@ -818,11 +818,11 @@ namespace Lorvotro.BlackBox {
             }
             else {
                 if (GetCurrentChannel(currentCH) == BlackBox_CurrentChannel.ONE_CHANNEL) {
-                    this.m_ax0cx[0].H264_SetPositionByTime((int)Math.Floor((double)this.mediaSlider.Value));
+                    this.m_axOcx[0].H264_SetPositionByTime((int)Math.Floor((double)this.mediaSlider.Value));
                 }
                 else if (GetCurrentChannel(currentCH) == BlackBox_CurrentChannel.TWO_CHANNEL) {
-                    this.m_ax0cx[1].H264_SetPositionByTime((int)Math.Floor((double)this.mediaSlider.Value));
-                    this.m_ax0cx[2].H264_SetPositionByTime((int)Math.Floor((double)this.mediaSlider.Value));
+                    this.m_axOcx[1].H264_SetPositionByTime((int)Math.Floor((double)this.mediaSlider.Value));
+                    this.m_axOcx[2].H264_SetPositionByTime((int)Math.Floor((double)this.mediaSlider.Value));
                 }
                 this.isSliderDragging = false;
             }
@@ -841,35 +841,35 @@ namespace Lorvotro.BlackBox {
         private void ResetCameraAll() {
             if (GetCurrentChannel(currentCH) == BlackBox_CurrentChannel.ONE_CHANNEL) {
                 this.grid_ocx_1ch.Children.Clear();
-                globalClick.controlList.Remove(m_ax0cx[0].GetOcxControl());
-                m_ax0cx[0].Dispose();
+                globalClick.controlList.Remove(m_axOcx[0].GetOcxControl());
+                m_axOcx[0].Dispose();
 
-                m_ax0cx[0] = this.addAxObject<H264Ocx.H264OcxControl>(this.grid_ocx_1ch);
+                m_axOcx[0] = this.addAxObject<H264Ocx.H264OcxControl>(this.grid_ocx_1ch);
 
-                globalClick.controlList.Add(m_ax0cx[0].GetOcxControl());                
+                globalClick.controlList.Add(m_axOcx[0].GetOcxControl());                
             }
             else if (GetCurrentChannel(currentCH) == BlackBox_CurrentChannel.TWO_CHANNEL) {
                 this.grid_ocx_2ch_front.Children.Clear();
                 this.grid_ocx_2ch_rear.Children.Clear();
-                globalClick.controlList.Remove(m_ax0cx[1].GetOcxControl());
-                globalClick.controlList.Remove(m_ax0cx[2].GetOcxControl());
-                m_ax0cx[1].Dispose();
-                m_ax0cx[2].Dispose();
+                globalClick.controlList.Remove(m_axOcx[1].GetOcxControl());
+                globalClick.controlList.Remove(m_axOcx[2].GetOcxControl());
+                m_axOcx[1].Dispose();
+                m_axOcx[2].Dispose();
 
-                m_ax0cx[1] = this.addAxObject<H264Ocx.H264OcxControl>(this.grid_ocx_2ch_front);
-                m_ax0cx[2] = this.addAxObject<H264Ocx.H264OcxControl>(this.grid_ocx_2ch_rear);
+                m_axOcx[1] = this.addAxObject<H264Ocx.H264OcxControl>(this.grid_ocx_2ch_front);
+                m_axOcx[2] = this.addAxObject<H264Ocx.H264OcxControl>(this.grid_ocx_2ch_rear);
 
-                globalClick.controlList.Add(m_ax0cx[1].GetOcxControl());
-                globalClick.controlList.Add(m_ax0cx[2].GetOcxControl());                
+                globalClick.controlList.Add(m_axOcx[1].GetOcxControl());
+                globalClick.controlList.Add(m_axOcx[2].GetOcxControl());                
             }
         }
         private void ResetRearCamera()
         {            
                 this.grid_ocx_2ch_rear.Children.Clear();                
-                globalClick.controlList.Remove(m_ax0cx[2].GetOcxControl());
-                m_ax0cx[2].Dispose();
-                m_ax0cx[2] = this.addAxObject<H264Ocx.H264OcxControl>(this.grid_ocx_2ch_rear);
-                globalClick.controlList.Add(m_ax0cx[2].GetOcxControl());
+                globalClick.controlList.Remove(m_axOcx[2].GetOcxControl());
+                m_axOcx[2].Dispose();
+                m_axOcx[2] = this.addAxObject<H264Ocx.H264OcxControl>(this.grid_ocx_2ch_rear);
+                globalClick.controlList.Add(m_axOcx[2].GetOcxControl());
         }
         
         private void H264Control_MouseDown2(object sender,System.Windows.Forms.MouseEventArgs e) {
@@ -884,9 +884,9 @@ namespace Lorvotro.BlackBox {
                 int width = 0;
                
                 if (GetCurrentChannel(currentCH) == BlackBox_CurrentChannel.ONE_CHANNEL) {
-                    if (sender != m_ax0cx[0].GetOcxControl()) return;
+                    if (sender != m_axOcx[0].GetOcxControl()) return;
 
-                    m_ax0cx[0].H264_GetVideoSize(ref width,ref height);
+                    m_axOcx[0].H264_GetVideoSize(ref width,ref height);
 
                     switch (width)
                     {
@@ -920,11 +920,11 @@ namespace Lorvotro.BlackBox {
                 }
                 else if (GetCurrentChannel(currentCH) == BlackBox_CurrentChannel.TWO_CHANNEL) {
 
-                    if (sender == m_ax0cx[1].GetOcxControl()) {
-                        m_ax0cx[1].H264_GetVideoSize(ref width,ref height);
+                    if (sender == m_axOcx[1].GetOcxControl()) {
+                        m_axOcx[1].H264_GetVideoSize(ref width,ref height);
                     }
-                    else if (sender == m_ax0cx[2].GetOcxControl()) {
-                        m_ax0cx[2].H264_GetVideoSize(ref width,ref height);
+                    else if (sender == m_axOcx[2].GetOcxControl()) {
+                        m_axOcx[2].H264_GetVideoSize(ref width,ref height);
                     }
                     else 
                     {
@@ -1029,11 +1029,11 @@ namespace Lorvotro.BlackBox {
 
                 if (this.GetCurrentChannel(this.currentCH) == BlackBox_CurrentChannel.ONE_CHANNEL)
                 {
-                        if (sender != this.m_ax0cx[0].GetOcxControl()) return;
+                        if (sender != this.m_axOcx[0].GetOcxControl()) return;
 
-                        this.m_ax0cx[0].H264_Caputure("zoomcap.jpg");
+                        this.m_axOcx[0].H264_Caputure("zoomcap.jpg");
 
-                        this.m_ax0cx[0].H264_GetVideoSize(
+                        this.m_axOcx[0].H264_GetVideoSize(
                             ref width, ref height);
 
                         _width = 0;
@@ -1111,15 +1111,15 @@ namespace Lorvotro.BlackBox {
                 }
                 else if (this.GetCurrentChannel(this.currentCH) == BlackBox_CurrentChannel.TWO_CHANNEL)
                 {                       
-                        if (sender == this.m_ax0cx[1].GetOcxControl()) {
-                            this.m_ax0cx[1].H264_Caputure("zoomcap.jpg");
-                            this.m_ax0cx[1].H264_GetVideoSize(
+                        if (sender == this.m_axOcx[1].GetOcxControl()) {
+                            this.m_axOcx[1].H264_Caputure("zoomcap.jpg");
+                            this.m_axOcx[1].H264_GetVideoSize(
                                  ref width,ref height);
                             twoCH_zoom = 1;
                         }
-                        else if (sender == this.m_ax0cx[2].GetOcxControl()) {
-                            this.m_ax0cx[2].H264_Caputure("zoomcap.jpg");
-                            this.m_ax0cx[2].H264_GetVideoSize(
+                        else if (sender == this.m_axOcx[2].GetOcxControl()) {
+                            this.m_axOcx[2].H264_Caputure("zoomcap.jpg");
+                            this.m_axOcx[2].H264_GetVideoSize(
                                  ref width,ref height);
                             twoCH_zoom = 2;
                         }
@@ -1215,12 +1215,12 @@ namespace Lorvotro.BlackBox {
                 if (zoomWindowOn == true) return;
 
                 if (this.GetCurrentChannel(this.currentCH) == BlackBox_CurrentChannel.ONE_CHANNEL) {
-                    this.m_ax0cx[0].H264_Caputure("zoomcap.jpg");
+                    this.m_axOcx[0].H264_Caputure("zoomcap.jpg");
 
                     int height = 0;
                     int width = 0;
 
-                    this.m_ax0cx[0].H264_GetVideoSize(ref width,ref height);
+                    this.m_axOcx[0].H264_GetVideoSize(ref width,ref height);
 
                     int _width = 0;
                     int _height = 0;
@@ -1292,12 +1292,12 @@ namespace Lorvotro.BlackBox {
                     zw.Show();
                 }
                 else if (this.GetCurrentChannel(this.currentCH) == BlackBox_CurrentChannel.TWO_CHANNEL) {
-                    if (sender == this.m_ax0cx[1].GetOcxControl()) {
-                        this.m_ax0cx[1].H264_Caputure("zoomcap.jpg");
+                    if (sender == this.m_axOcx[1].GetOcxControl()) {
+                        this.m_axOcx[1].H264_Caputure("zoomcap.jpg");
                         twoCH_zoom = 1;
                     }
-                    else if (sender == this.m_ax0cx[2].GetOcxControl()) {
-                        this.m_ax0cx[2].H264_Caputure("zoomcap.jpg");
+                    else if (sender == this.m_axOcx[2].GetOcxControl()) {
+                        this.m_axOcx[2].H264_Caputure("zoomcap.jpg");
                         twoCH_zoom = 2;
                     }
 
@@ -1354,13 +1354,13 @@ namespace Lorvotro.BlackBox {
         private void globalClick_OcxDoubleClick(object sender,EventArgs e) {            
             int channel = 0;
 
-            if (sender == m_ax0cx[0].GetOcxControl()) {
+            if (sender == m_axOcx[0].GetOcxControl()) {
                 channel = 0;
             }
-            else if (sender == m_ax0cx[1].GetOcxControl()) {
+            else if (sender == m_axOcx[1].GetOcxControl()) {
                 channel = 1;
             }
-            else if (sender == m_ax0cx[2].GetOcxControl()) {
+            else if (sender == m_axOcx[2].GetOcxControl()) {
                 channel = 2;
             }
 
@@ -1387,7 +1387,7 @@ namespace Lorvotro.BlackBox {
                     this.IsHitTestVisible = false;
                 }
 
-                m_ax0cx[0].H264_Stop();
+                m_axOcx[0].H264_Stop();
                 InitialValue();
                 
                 switch (FileList.SelectedTabItem()) {
@@ -1425,8 +1425,8 @@ namespace Lorvotro.BlackBox {
                     this.IsHitTestVisible = false;
                 }
 
-                m_ax0cx[1].H264_Stop();
-                m_ax0cx[2].H264_Stop();
+                m_axOcx[1].H264_Stop();
+                m_axOcx[2].H264_Stop();
                 InitialValue();
                 switch (FileList.SelectedTabItem()) {
                     case 0:
@@ -1467,8 +1467,8 @@ namespace Lorvotro.BlackBox {
 
                     switch (FileList.SelectedTabItem()){
                         case 0:
-                            m_ax0cx[2].H264_Stop();
-                            m_ax0cx[1].H264_Stop();
+                            m_axOcx[2].H264_Stop();
+                            m_axOcx[1].H264_Stop();
                             InitialValue();
 
                             this.mw1.GetMouseEventInfo(
@@ -1478,8 +1478,8 @@ namespace Lorvotro.BlackBox {
                             break;
 
                         case 1:
-                            m_ax0cx[2].H264_Stop();
-                            m_ax0cx[1].H264_Stop();
+                            m_axOcx[2].H264_Stop();
+                            m_axOcx[1].H264_Stop();
                             InitialValue();
 
                             this.mw1.GetMouseEventInfo(
@@ -1489,8 +1489,8 @@ namespace Lorvotro.BlackBox {
                             break;
 
                         case 2:
-                            m_ax0cx[2].H264_Stop();
-                            m_ax0cx[1].H264_Stop();
+                            m_axOcx[2].H264_Stop();
+                            m_axOcx[1].H264_Stop();
                             InitialValue();
 
                             this.mw1.GetMouseEventInfo(
@@ -1511,31 +1511,31 @@ namespace Lorvotro.BlackBox {
         }
 
         private void globalClick_OcxMediaOpen(object sender, EventArgs e) {
-            if (sender == this.m_ax0cx[2].GetOcxControl()) return;
+            if (sender == this.m_axOcx[2].GetOcxControl()) return;
 
             if (GetCurrentChannel(currentCH) == BlackBox_CurrentChannel.ONE_CHANNEL) {
-                this.totalTime = this.m_ax0cx[0].H264_GetEndTime();
+                this.totalTime = this.m_axOcx[0].H264_GetEndTime();
                 if (this.mediaVolumeMute == false) {
-                    this.m_ax0cx[0].H264_SetAudioOut(1);
-                    this.m_ax0cx[0].H264_SetVolumeOut((int)this.volumeSlider.Value);
+                    this.m_axOcx[0].H264_SetAudioOut(1);
+                    this.m_axOcx[0].H264_SetVolumeOut((int)this.volumeSlider.Value);
                 }
                 else {
-                    this.m_ax0cx[0].H264_SetAudioOut(0);
+                    this.m_axOcx[0].H264_SetAudioOut(0);
                 }
             }
             else if (GetCurrentChannel(currentCH) == BlackBox_CurrentChannel.TWO_CHANNEL) {
-                this.totalTime = this.m_ax0cx[1].H264_GetEndTime();
+                this.totalTime = this.m_axOcx[1].H264_GetEndTime();
                 if (media2ch != null)
                 {
-                    long otherTime = this.m_ax0cx[2].H264_GetEndTime();
+                    long otherTime = this.m_axOcx[2].H264_GetEndTime();
                     this.totalTime = this.totalTime < otherTime ? this.totalTime : otherTime;
                 }
                 if (this.mediaVolumeMute == false) {
-                    this.m_ax0cx[1].H264_SetAudioOut(1);
-                    this.m_ax0cx[1].H264_SetVolumeOut((int)this.volumeSlider.Value);
+                    this.m_axOcx[1].H264_SetAudioOut(1);
+                    this.m_axOcx[1].H264_SetVolumeOut((int)this.volumeSlider.Value);
                 }
                 else {
-                    this.m_ax0cx[1].H264_SetAudioOut(0);
+                    this.m_axOcx[1].H264_SetAudioOut(0);
                 }
             }
 
@@ -1555,9 +1555,9 @@ namespace Lorvotro.BlackBox {
                 this.btnPause.Visibility = System.Windows.Visibility.Visible;
             }
             else {
-                this.m_ax0cx[0].H264_Pause();
-                this.m_ax0cx[1].H264_Pause();
-                this.m_ax0cx[2].H264_Pause();
+                this.m_axOcx[0].H264_Pause();
+                this.m_axOcx[1].H264_Pause();
+                this.m_axOcx[2].H264_Pause();
                 this.btnPlay.Visibility = System.Windows.Visibility.Visible;
                 this.btnPause.Visibility = System.Windows.Visibility.Hidden;
 
@@ -1589,7 +1589,7 @@ namespace Lorvotro.BlackBox {
                             this.mediaFileName = FileList.fileListNormal[this.currentIndex].currentPath +
                                             FileList.fileListNormal[this.currentIndex].frontfileName;
                             this.BBD_Parsing(mediaFileName);
-                            this.m_ax0cx[0].H264_OpenFile(this.mediaFileName);
+                            this.m_axOcx[0].H264_OpenFile(this.mediaFileName);
                             FileList.SetCurrentTabItemPosition(0, this.currentIndex);
                             break;
 
@@ -1597,7 +1597,7 @@ namespace Lorvotro.BlackBox {
                             this.mediaFileName = FileList.fileListMotion[this.currentIndex].currentPath +
                                             FileList.fileListMotion[this.currentIndex].frontfileName;
                             this.BBD_Parsing(mediaFileName);
-                            this.m_ax0cx[0].H264_OpenFile(this.mediaFileName);
+                            this.m_axOcx[0].H264_OpenFile(this.mediaFileName);
                             FileList.SetCurrentTabItemPosition(1, this.currentIndex);
                              break;
 
@@ -1605,7 +1605,7 @@ namespace Lorvotro.BlackBox {
                             this.mediaFileName = FileList.fileListEvent[this.currentIndex].currentPath +
                                             FileList.fileListEvent[this.currentIndex].frontfileName;
                             this.BBD_Parsing(mediaFileName);
-                            this.m_ax0cx[0].H264_OpenFile(this.mediaFileName);
+                            this.m_axOcx[0].H264_OpenFile(this.mediaFileName);
                             FileList.SetCurrentTabItemPosition(2, this.currentIndex);
                             break;
                     }
@@ -1638,7 +1638,7 @@ namespace Lorvotro.BlackBox {
                             this.mediaFileName = FileList.fileListNormal[this.currentIndex].currentPath +
                                             FileList.fileListNormal[this.currentIndex].frontfileName;
                             this.BBD_Parsing(mediaFileName);
-                            this.m_ax0cx[0].H264_OpenFile(this.mediaFileName);
+                            this.m_axOcx[0].H264_OpenFile(this.mediaFileName);
                             System.Threading.Thread.Sleep(100);
                             FileList.SetCurrentTabItemPosition(0, this.currentIndex);
 
@@ -1648,7 +1648,7 @@ namespace Lorvotro.BlackBox {
                             this.mediaFileName = FileList.fileListMotion[this.currentIndex].currentPath +
                                             FileList.fileListMotion[this.currentIndex].frontfileName;
                             this.BBD_Parsing(mediaFileName);
-                            this.m_ax0cx[0].H264_OpenFile(this.mediaFileName);
+                            this.m_axOcx[0].H264_OpenFile(this.mediaFileName);
                             System.Threading.Thread.Sleep(100);
                             FileList.SetCurrentTabItemPosition(1, this.currentIndex);
                             break;
@@ -1657,7 +1657,7 @@ namespace Lorvotro.BlackBox {
                             this.mediaFileName = FileList.fileListEvent[this.currentIndex].currentPath +
                                             FileList.fileListEvent[this.currentIndex].frontfileName;
                             this.BBD_Parsing(mediaFileName);
-                            this.m_ax0cx[0].H264_OpenFile(this.mediaFileName);
+                            this.m_axOcx[0].H264_OpenFile(this.mediaFileName);
                             System.Threading.Thread.Sleep(100);
                             FileList.SetCurrentTabItemPosition(2, this.currentIndex);
                             break;
@@ -1684,13 +1684,13 @@ namespace Lorvotro.BlackBox {
                     SetDiaplayFileName(this.mediaFileName, null);
 
                     if (bPaused == true) {
-                        this.m_ax0cx[0].H264_SetPositionByTime((int)time);
+                        this.m_axOcx[0].H264_SetPositionByTime((int)time);
                         this.mediaPause = true;
                         this.btnPlay.Visibility = System.Windows.Visibility.Visible;
                         this.btnPause.Visibility = System.Windows.Visibility.Hidden;
                     }
                     else {
-                        this.m_ax0cx[0].H264_SetPositionByTime((int)time);
+                        this.m_axOcx[0].H264_SetPositionByTime((int)time);
                     }
                 }
             }
@@ -1720,12 +1720,12 @@ namespace Lorvotro.BlackBox {
                                             FileList.fileListNormal[this.currentIndex].rearfileName;
                             }
 
-                            this.m_ax0cx[1].H264_OpenFile(this.mediaFileName);
+                            this.m_axOcx[1].H264_OpenFile(this.mediaFileName);
                             System.Threading.Thread.Sleep(100);
 
                             if (this.media2ch != null) {
 
-                                this.m_ax0cx[2].H264_OpenFile(this.media2ch);
+                                this.m_axOcx[2].H264_OpenFile(this.media2ch);
                                 System.Threading.Thread.Sleep(100);
                             }
 
@@ -1747,12 +1747,12 @@ namespace Lorvotro.BlackBox {
                                             FileList.fileListMotion[this.currentIndex].rearfileName;
                             }
 
-                            this.m_ax0cx[1].H264_OpenFile(this.mediaFileName);
+                            this.m_axOcx[1].H264_OpenFile(this.mediaFileName);
                             System.Threading.Thread.Sleep(100);
 
                             if (this.media2ch != null) {
 
-                                this.m_ax0cx[2].H264_OpenFile(this.media2ch);
+                                this.m_axOcx[2].H264_OpenFile(this.media2ch);
                                 System.Threading.Thread.Sleep(100);
                             }
 
@@ -1774,12 +1774,12 @@ namespace Lorvotro.BlackBox {
                                             FileList.fileListEvent[this.currentIndex].rearfileName;
                             }
 
-                            this.m_ax0cx[1].H264_OpenFile(this.mediaFileName);
+                            this.m_axOcx[1].H264_OpenFile(this.mediaFileName);
                             System.Threading.Thread.Sleep(100);
 
                             if (this.media2ch != null) {
 
-                                this.m_ax0cx[2].H264_OpenFile(this.media2ch);
+                                this.m_axOcx[2].H264_OpenFile(this.media2ch);
                                 System.Threading.Thread.Sleep(100);
                             }
 
@@ -1844,12 +1844,12 @@ namespace Lorvotro.BlackBox {
                                             FileList.fileListNormal[this.currentIndex].rearfileName;
                             }
 
-                            this.m_ax0cx[1].H264_OpenFile(this.mediaFileName);
+                            this.m_axOcx[1].H264_OpenFile(this.mediaFileName);
                             System.Threading.Thread.Sleep(100);
 
                             if (this.media2ch != null) {
 
-                                this.m_ax0cx[2].H264_OpenFile(this.media2ch);
+                                this.m_axOcx[2].H264_OpenFile(this.media2ch);
                                 System.Threading.Thread.Sleep(100);
                             }
 
@@ -1857,14 +1857,14 @@ namespace Lorvotro.BlackBox {
 
                             if (bPaused == true) {
                                 if (this.media2ch != null) {
-                                    this.m_ax0cx[2].H264_Pause();
+                                    this.m_axOcx[2].H264_Pause();
                                     System.Threading.Thread.Sleep(100);
                                 }
-                                this.m_ax0cx[1].H264_SetPositionByTime((int)time);
+                                this.m_axOcx[1].H264_SetPositionByTime((int)time);
                                 System.Threading.Thread.Sleep(100);
 
                                 if (this.media2ch != null) {
-                                    this.m_ax0cx[2].H264_SetPositionByTime((int)time);
+                                    this.m_axOcx[2].H264_SetPositionByTime((int)time);
                                 }
 
                                 this.mediaPause = true;
@@ -1872,10 +1872,10 @@ namespace Lorvotro.BlackBox {
                                 this.btnPause.Visibility = System.Windows.Visibility.Hidden;
                             }
                             else {
-                                this.m_ax0cx[1].H264_SetPositionByTime((int)time);
+                                this.m_axOcx[1].H264_SetPositionByTime((int)time);
                                 System.Threading.Thread.Sleep(100);
                                 if (this.media2ch != null) {
-                                    this.m_ax0cx[2].H264_SetPositionByTime((int)time);
+                                    this.m_axOcx[2].H264_SetPositionByTime((int)time);
                                 }
                             }
 
@@ -1896,12 +1896,12 @@ namespace Lorvotro.BlackBox {
                                             FileList.fileListMotion[this.currentIndex].rearfileName;
                             }
 
-                            this.m_ax0cx[1].H264_OpenFile(this.mediaFileName);
+                            this.m_axOcx[1].H264_OpenFile(this.mediaFileName);
                             System.Threading.Thread.Sleep(100);
 
                             if (this.media2ch != null) {
 
-                                this.m_ax0cx[2].H264_OpenFile(this.media2ch);
+                                this.m_axOcx[2].H264_OpenFile(this.media2ch);
                                 System.Threading.Thread.Sleep(100);
                             }
 
@@ -1909,14 +1909,14 @@ namespace Lorvotro.BlackBox {
 
                             if (bPaused == true) {
                                 if (this.media2ch != null) {
-                                    this.m_ax0cx[2].H264_Pause();
+                                    this.m_axOcx[2].H264_Pause();
                                     System.Threading.Thread.Sleep(100);
                                 }
-                                this.m_ax0cx[1].H264_SetPositionByTime((int)time);
+                                this.m_axOcx[1].H264_SetPositionByTime((int)time);
                                 System.Threading.Thread.Sleep(100);
 
                                 if (this.media2ch != null) {
-                                    this.m_ax0cx[2].H264_SetPositionByTime((int)time);
+                                    this.m_axOcx[2].H264_SetPositionByTime((int)time);
                                 }
 
                                 this.mediaPause = true;
@@ -1924,10 +1924,10 @@ namespace Lorvotro.BlackBox {
                                 this.btnPause.Visibility = System.Windows.Visibility.Hidden;
                             }
                             else {
-                                this.m_ax0cx[1].H264_SetPositionByTime((int)time);
+                                this.m_axOcx[1].H264_SetPositionByTime((int)time);
                                 System.Threading.Thread.Sleep(100);
                                 if (this.media2ch != null) {
-                                    this.m_ax0cx[2].H264_SetPositionByTime((int)time);
+                                    this.m_axOcx[2].H264_SetPositionByTime((int)time);
                                 }
                             }
 
@@ -1948,12 +1948,12 @@ namespace Lorvotro.BlackBox {
                                             FileList.fileListEvent[this.currentIndex].rearfileName;
                             }
 
-                            this.m_ax0cx[1].H264_OpenFile(this.mediaFileName);
+                            this.m_axOcx[1].H264_OpenFile(this.mediaFileName);
                             System.Threading.Thread.Sleep(100);
 
                             if (this.media2ch != null) {
 
-                                this.m_ax0cx[2].H264_OpenFile(this.media2ch);
+                                this.m_axOcx[2].H264_OpenFile(this.media2ch);
                                 System.Threading.Thread.Sleep(100);
                             }
 
@@ -1961,14 +1961,14 @@ namespace Lorvotro.BlackBox {
 
                             if (bPaused == true) {
                                 if (this.media2ch != null) {
-                                    this.m_ax0cx[2].H264_Pause();
+                                    this.m_axOcx[2].H264_Pause();
                                     System.Threading.Thread.Sleep(100);
                                 }
-                                this.m_ax0cx[1].H264_SetPositionByTime((int)time);
+                                this.m_axOcx[1].H264_SetPositionByTime((int)time);
                                 System.Threading.Thread.Sleep(100);
 
                                 if (this.media2ch != null) {
-                                    this.m_ax0cx[2].H264_SetPositionByTime((int)time);
+                                    this.m_axOcx[2].H264_SetPositionByTime((int)time);
                                 }
 
                                 this.mediaPause = true;
@@ -1976,10 +1976,10 @@ namespace Lorvotro.BlackBox {
                                 this.btnPause.Visibility = System.Windows.Visibility.Hidden;
                             }
                             else {
-                                this.m_ax0cx[1].H264_SetPositionByTime((int)time);
+                                this.m_axOcx[1].H264_SetPositionByTime((int)time);
                                 System.Threading.Thread.Sleep(100);
                                 if (this.media2ch != null) {
-                                    this.m_ax0cx[2].H264_SetPositionByTime((int)time);
+                                    this.m_axOcx[2].H264_SetPositionByTime((int)time);
                                 }
                             }
 
@@ -2035,12 +2035,12 @@ namespace Lorvotro.BlackBox {
                 this.zw.Close(); 
                 zoomWindowOn = false; 
             }
-            if (sender == this.m_ax0cx[2].GetOcxControl()) {
+            if (sender == this.m_axOcx[2].GetOcxControl()) {
                 return;
             }
 
-            if (sender == this.m_ax0cx[0].GetOcxControl() ||
-                 sender == this.m_ax0cx[1].GetOcxControl())
+            if (sender == this.m_axOcx[0].GetOcxControl() ||
+                 sender == this.m_axOcx[1].GetOcxControl())
             {
                 if (this.timer.IsEnabled == false) return;
                 if (this.mediaPause == true) return;                
@@ -2091,7 +2091,7 @@ namespace Lorvotro.BlackBox {
                         }                        
                         FileList.playing_filename = mediaFileName;
                         this.BBD_Parsing(mediaFileName);
-                        this.m_ax0cx[0].H264_OpenFile(this.mediaFileName);
+                        this.m_axOcx[0].H264_OpenFile(this.mediaFileName);
                         FileList.SetCurrentTabItemPosition(0, this.currentIndex);
 
                         break;
@@ -2118,7 +2118,7 @@ namespace Lorvotro.BlackBox {
                         }
                         FileList.playing_filename = mediaFileName;
                         this.BBD_Parsing(mediaFileName);
-                        this.m_ax0cx[0].H264_OpenFile(this.mediaFileName);
+                        this.m_axOcx[0].H264_OpenFile(this.mediaFileName);
                         FileList.SetCurrentTabItemPosition(1, this.currentIndex);
                         break;
 
@@ -2144,7 +2144,7 @@ namespace Lorvotro.BlackBox {
                         }
                         FileList.playing_filename = mediaFileName;
                         this.BBD_Parsing(mediaFileName);
-                        this.m_ax0cx[0].H264_OpenFile(this.mediaFileName);
+                        this.m_axOcx[0].H264_OpenFile(this.mediaFileName);
                         FileList.SetCurrentTabItemPosition(2, this.currentIndex);
                         break;
                 }
@@ -2187,17 +2187,17 @@ namespace Lorvotro.BlackBox {
 
                         if (FileList.fileListNormal[this.currentIndex].rearfileName == null) {
                             this.media2ch = null;
-                            this.m_ax0cx[1].H264_OpenFile(this.mediaFileName);
+                            this.m_axOcx[1].H264_OpenFile(this.mediaFileName);
                             System.Threading.Thread.Sleep(100);
                         }
                         else {
                             this.media2ch = FileList.fileListNormal[this.currentIndex].currentPath +
                                                         FileList.fileListNormal[this.currentIndex].rearfileName;
                         
-                            this.m_ax0cx[1].H264_OpenFile(this.mediaFileName);
+                            this.m_axOcx[1].H264_OpenFile(this.mediaFileName);
                             System.Threading.Thread.Sleep(100);
 
-                            this.m_ax0cx[2].H264_OpenFile(this.media2ch);
+                            this.m_axOcx[2].H264_OpenFile(this.media2ch);
                             System.Threading.Thread.Sleep(100);
                         }
 
@@ -2221,17 +2221,17 @@ namespace Lorvotro.BlackBox {
 
                         if (FileList.fileListMotion[this.currentIndex].rearfileName == null) {
                             this.media2ch = null;
-                            this.m_ax0cx[1].H264_OpenFile(this.mediaFileName);
+                            this.m_axOcx[1].H264_OpenFile(this.mediaFileName);
                             System.Threading.Thread.Sleep(100);
                         }
                         else {
                             this.media2ch = FileList.fileListMotion[this.currentIndex].currentPath +
                                                         FileList.fileListMotion[this.currentIndex].rearfileName;
                         
-                            this.m_ax0cx[1].H264_OpenFile(this.mediaFileName);
+                            this.m_axOcx[1].H264_OpenFile(this.mediaFileName);
                             System.Threading.Thread.Sleep(100);
 
-                            this.m_ax0cx[2].H264_OpenFile(this.media2ch);
+                            this.m_axOcx[2].H264_OpenFile(this.media2ch);
                             System.Threading.Thread.Sleep(100);
                         }
                         FileList.SetCurrentTabItemPosition(1, this.currentIndex);
@@ -2253,17 +2253,17 @@ namespace Lorvotro.BlackBox {
 
                         if (FileList.fileListEvent[this.currentIndex].rearfileName == null) {
                             this.media2ch = null;
-                            this.m_ax0cx[1].H264_OpenFile(this.mediaFileName);
+                            this.m_axOcx[1].H264_OpenFile(this.mediaFileName);
                             System.Threading.Thread.Sleep(100);
                         }
                         else {
                             this.media2ch = FileList.fileListEvent[this.currentIndex].currentPath +
                                                         FileList.fileListEvent[this.currentIndex].rearfileName;
                         
-                            this.m_ax0cx[1].H264_OpenFile(this.mediaFileName);
+                            this.m_axOcx[1].H264_OpenFile(this.mediaFileName);
                             System.Threading.Thread.Sleep(100);
 
-                            this.m_ax0cx[2].H264_OpenFile(this.media2ch);
+                            this.m_axOcx[2].H264_OpenFile(this.media2ch);
                             System.Threading.Thread.Sleep(100);
                         }
 
@@ -2336,12 +2336,12 @@ namespace Lorvotro.BlackBox {
 
         private void btnNext_Click(object sender, RoutedEventArgs e) {
             if (GetCurrentChannel(currentCH) == BlackBox_CurrentChannel.ONE_CHANNEL) {
-                this.m_ax0cx[0].H264_Next();
+                this.m_axOcx[0].H264_Next();
                 string.Format("Current Time : {0} / Total Time : {1}", this.currentTime, this.totalTime);
             }
             else if (GetCurrentChannel(currentCH) == BlackBox_CurrentChannel.TWO_CHANNEL) {
-                this.m_ax0cx[1].H264_Next();
-                this.m_ax0cx[2].H264_Next();
+                this.m_axOcx[1].H264_Next();
+                this.m_axOcx[2].H264_Next();
             }
 
             if (zoomWindowOn == true) {
@@ -2349,20 +2349,20 @@ namespace Lorvotro.BlackBox {
 
                 if (GetCurrentChannel(currentCH) == BlackBox_CurrentChannel.ONE_CHANNEL) {
 
-                    this.m_ax0cx[0].H264_Caputure("zoomcap.jpg");
+                    this.m_axOcx[0].H264_Caputure("zoomcap.jpg");
                     this.zw.SetBimtmapCnt();
                     this.zoomCnt++;
                 }
                 else if (GetCurrentChannel(currentCH) == BlackBox_CurrentChannel.TWO_CHANNEL) {
                     if (twoCH_zoom == 1) {
 
-                        this.m_ax0cx[1].H264_Caputure("zoomcap.jpg");
+                        this.m_axOcx[1].H264_Caputure("zoomcap.jpg");
                         this.zw.SetBimtmapCnt();
                         this.zoomCnt++;
                     }
                     else if (twoCH_zoom == 2) {
 
-                        this.m_ax0cx[2].H264_Caputure("zoomcap.jpg");
+                        this.m_axOcx[2].H264_Caputure("zoomcap.jpg");
                         this.zw.SetBimtmapCnt();
                         zoomCnt++;
                     }
@@ -2379,25 +2379,25 @@ namespace Lorvotro.BlackBox {
 
         private void btnStop_Click(object sender, RoutedEventArgs e) {
             if (GetCurrentChannel(currentCH) == BlackBox_CurrentChannel.ONE_CHANNEL) {
-                this.m_ax0cx[0].H264_Stop();
+                this.m_axOcx[0].H264_Stop();
                 this.grid_ocx_1ch.Children.Clear();
 
-                this.m_ax0cx[0] = this.addAxObject<H264Ocx.H264OcxControl>(this.grid_ocx_1ch);
+                this.m_axOcx[0] = this.addAxObject<H264Ocx.H264OcxControl>(this.grid_ocx_1ch);
 
-                globalClick.controlList.Add(m_ax0cx[0].GetOcxControl());                
+                globalClick.controlList.Add(m_axOcx[0].GetOcxControl());                
             }
             else if (GetCurrentChannel(currentCH) == BlackBox_CurrentChannel.TWO_CHANNEL) {
-                this.m_ax0cx[1].H264_Stop();
-                this.m_ax0cx[2].H264_Stop();
+                this.m_axOcx[1].H264_Stop();
+                this.m_axOcx[2].H264_Stop();
 
                 this.grid_ocx_2ch_front.Children.Clear(); 
                 this.grid_ocx_2ch_rear.Children.Clear();
 
-                this.m_ax0cx[1] = this.addAxObject<H264Ocx.H264OcxControl>(this.grid_ocx_2ch_front);
-                this.m_ax0cx[2] = this.addAxObject<H264Ocx.H264OcxControl>(this.grid_ocx_2ch_rear);
+                this.m_axOcx[1] = this.addAxObject<H264Ocx.H264OcxControl>(this.grid_ocx_2ch_front);
+                this.m_axOcx[2] = this.addAxObject<H264Ocx.H264OcxControl>(this.grid_ocx_2ch_rear);
 
-                globalClick.controlList.Add(m_ax0cx[1].GetOcxControl());
-                globalClick.controlList.Add(m_ax0cx[2].GetOcxControl());                
+                globalClick.controlList.Add(m_axOcx[1].GetOcxControl());
+                globalClick.controlList.Add(m_axOcx[2].GetOcxControl());                
             }
             this.nowPlaying = false;
             InitialValue();
@@ -2413,8 +2413,8 @@ namespace Lorvotro.BlackBox {
                     }
 
                     mediaPause = false;
-                    if(totalTime <= (currentTime+300)) m_ax0cx[0].H264_Stop();
-                    this.m_ax0cx[0].H264_Pause();
+                    if(totalTime <= (currentTime+300)) m_axOcx[0].H264_Stop();
+                    this.m_axOcx[0].H264_Pause();
                     this.btnPlay.Visibility = System.Windows.Visibility.Hidden;
                     this.btnPause.Visibility = System.Windows.Visibility.Visible;
                 }
@@ -2429,11 +2429,11 @@ namespace Lorvotro.BlackBox {
 
                     mediaPause = false;
                     if (totalTime <= (currentTime + 300)) {
-                        m_ax0cx[1].H264_Stop();
-                        m_ax0cx[2].H264_Stop();
+                        m_axOcx[1].H264_Stop();
+                        m_axOcx[2].H264_Stop();
                     }
-                    this.m_ax0cx[1].H264_Pause();
-                    this.m_ax0cx[2].H264_Pause();
+                    this.m_axOcx[1].H264_Pause();
+                    this.m_axOcx[2].H264_Pause();
                     this.btnPlay.Visibility = System.Windows.Visibility.Hidden;
                     this.btnPause.Visibility = System.Windows.Visibility.Visible;
                 }
@@ -2444,7 +2444,7 @@ namespace Lorvotro.BlackBox {
             if (this.nowPlaying == false) return;
             if (GetCurrentChannel(currentCH) == BlackBox_CurrentChannel.ONE_CHANNEL) {
                 if (mediaPause == false) {
-                    this.m_ax0cx[0].H264_Pause();
+                    this.m_axOcx[0].H264_Pause();
                     this.mediaPause = true;
                     this.btnPlay.Visibility = System.Windows.Visibility.Visible;
                     this.btnPause.Visibility = System.Windows.Visibility.Hidden;
@@ -2452,8 +2452,8 @@ namespace Lorvotro.BlackBox {
             }
             else if (GetCurrentChannel(currentCH) == BlackBox_CurrentChannel.TWO_CHANNEL) {
                 if (mediaPause == false) {
-                    this.m_ax0cx[1].H264_Pause();
-                    this.m_ax0cx[2].H264_Pause();
+                    this.m_axOcx[1].H264_Pause();
+                    this.m_axOcx[2].H264_Pause();
                     this.mediaPause = true;
                     this.btnPlay.Visibility = System.Windows.Visibility.Visible;
                     this.btnPause.Visibility = System.Windows.Visibility.Hidden;
@@ -2468,7 +2468,7 @@ namespace Lorvotro.BlackBox {
 
             if (GetCurrentChannel(currentCH) == BlackBox_CurrentChannel.ONE_CHANNEL && FileList.isDataLoad == true) {
                 if (this.currentIndex == 0) return;
-                m_ax0cx[0].H264_Stop();
+                m_axOcx[0].H264_Stop();
                 ResetCameraAll();
               
                 InitialValue();
@@ -2481,7 +2481,7 @@ namespace Lorvotro.BlackBox {
                                                     FileList.fileListNormal[this.currentIndex].frontfileName;
 
                         this.BBD_Parsing(mediaFileName);
-                        this.m_ax0cx[0].H264_OpenFile(this.mediaFileName);
+                        this.m_axOcx[0].H264_OpenFile(this.mediaFileName);
                         FileList.playing_filename = mediaFileName;
                         FileList.SetCurrentTabItemPosition(0, this.currentIndex);
                         break;
@@ -2491,7 +2491,7 @@ namespace Lorvotro.BlackBox {
                                                     FileList.fileListMotion[this.currentIndex].frontfileName;
 
                         this.BBD_Parsing(mediaFileName);
-                        this.m_ax0cx[0].H264_OpenFile(this.mediaFileName);
+                        this.m_axOcx[0].H264_OpenFile(this.mediaFileName);
                         FileList.playing_filename = mediaFileName;
                         FileList.SetCurrentTabItemPosition(1, this.currentIndex);
                         break;
@@ -2501,7 +2501,7 @@ namespace Lorvotro.BlackBox {
                                                     FileList.fileListEvent[this.currentIndex].frontfileName;
 
                         this.BBD_Parsing(mediaFileName);
-                        this.m_ax0cx[0].H264_OpenFile(this.mediaFileName);
+                        this.m_axOcx[0].H264_OpenFile(this.mediaFileName);
                         FileList.playing_filename = mediaFileName;
                         FileList.SetCurrentTabItemPosition(2, this.currentIndex);
                         break;
@@ -2527,8 +2527,8 @@ namespace Lorvotro.BlackBox {
             }
             else if (GetCurrentChannel(currentCH) == BlackBox_CurrentChannel.TWO_CHANNEL && FileList.isDataLoad == true) {
                 if (this.currentIndex == 0) return;
-                m_ax0cx[1].H264_Stop();
-                m_ax0cx[2].H264_Stop();
+                m_axOcx[1].H264_Stop();
+                m_axOcx[2].H264_Stop();
                 ResetCameraAll();
                 
                 InitialValue();
@@ -2549,12 +2549,12 @@ namespace Lorvotro.BlackBox {
                         }
 
                         this.BBD_Parsing(mediaFileName);
-                        this.m_ax0cx[1].H264_OpenFile(this.mediaFileName);
+                        this.m_axOcx[1].H264_OpenFile(this.mediaFileName);
                         System.Threading.Thread.Sleep(100);
 
                         if (this.media2ch != null) {
 
-                            this.m_ax0cx[2].H264_OpenFile(this.media2ch);
+                            this.m_axOcx[2].H264_OpenFile(this.media2ch);
                             System.Threading.Thread.Sleep(100);
                         }
                         FileList.playing_filename = mediaFileName;
@@ -2574,12 +2574,12 @@ namespace Lorvotro.BlackBox {
                         }
 
                         this.BBD_Parsing(mediaFileName);
-                        this.m_ax0cx[1].H264_OpenFile(this.mediaFileName);
+                        this.m_axOcx[1].H264_OpenFile(this.mediaFileName);
                         System.Threading.Thread.Sleep(100);
 
                         if (this.media2ch != null) {
 
-                            this.m_ax0cx[2].H264_OpenFile(this.media2ch);
+                            this.m_axOcx[2].H264_OpenFile(this.media2ch);
                             System.Threading.Thread.Sleep(100);
                         }
                         FileList.playing_filename = mediaFileName;
@@ -2599,12 +2599,12 @@ namespace Lorvotro.BlackBox {
                         }
 
                         this.BBD_Parsing(mediaFileName);
-                        this.m_ax0cx[1].H264_OpenFile(this.mediaFileName);
+                        this.m_axOcx[1].H264_OpenFile(this.mediaFileName);
                         System.Threading.Thread.Sleep(100);
 
                         if (this.media2ch != null) {
 
-                            this.m_ax0cx[2].H264_OpenFile(this.media2ch);
+                            this.m_axOcx[2].H264_OpenFile(this.media2ch);
                             System.Threading.Thread.Sleep(100);
                         }
                         FileList.playing_filename = mediaFileName;
@@ -2663,7 +2663,7 @@ namespace Lorvotro.BlackBox {
                 switch (FileList.SelectedTabItem()) {
                     case 0:
                         if (this.currentIndex == FileList.fileListNormal.Count - 1) return;
-                        m_ax0cx[0].H264_Stop();
+                        m_axOcx[0].H264_Stop();
                         ResetCameraAll();
 
                         InitialValue();
@@ -2674,14 +2674,14 @@ namespace Lorvotro.BlackBox {
                                                     FileList.fileListNormal[this.currentIndex].frontfileName;
 
                         this.BBD_Parsing(mediaFileName);
-                        this.m_ax0cx[0].H264_OpenFile(this.mediaFileName);
+                        this.m_axOcx[0].H264_OpenFile(this.mediaFileName);
                         FileList.playing_filename = mediaFileName;
                         FileList.SetCurrentTabItemPosition(0, this.currentIndex);
                         break;
 
                     case 1:
                         if (this.currentIndex == FileList.fileListMotion.Count - 1) return;
-                        m_ax0cx[0].H264_Stop();
+                        m_axOcx[0].H264_Stop();
                         ResetCameraAll();
 
                         InitialValue();
@@ -2692,14 +2692,14 @@ namespace Lorvotro.BlackBox {
                                                     FileList.fileListMotion[this.currentIndex].frontfileName;
 
                         this.BBD_Parsing(mediaFileName);
-                        this.m_ax0cx[0].H264_OpenFile(this.mediaFileName);
+                        this.m_axOcx[0].H264_OpenFile(this.mediaFileName);
                         FileList.playing_filename = mediaFileName;
                         FileList.SetCurrentTabItemPosition(1, this.currentIndex);
                         break;
 
                     case 2:
                         if (this.currentIndex == FileList.fileListEvent.Count - 1) return;
-                        m_ax0cx[0].H264_Stop();
+                        m_axOcx[0].H264_Stop();
                         ResetCameraAll();
 
                         InitialValue();
@@ -2710,7 +2710,7 @@ namespace Lorvotro.BlackBox {
                                                     FileList.fileListEvent[this.currentIndex].frontfileName;
 
                         this.BBD_Parsing(mediaFileName);
-                        this.m_ax0cx[0].H264_OpenFile(this.mediaFileName);
+                        this.m_axOcx[0].H264_OpenFile(this.mediaFileName);
                         FileList.playing_filename = mediaFileName;
                         FileList.SetCurrentTabItemPosition(2, this.currentIndex);
                         break;
@@ -2740,8 +2740,8 @@ namespace Lorvotro.BlackBox {
                 switch (FileList.SelectedTabItem()) {
                     case 0:
                         if (this.currentIndex == FileList.fileListNormal.Count - 1) return;
-                        m_ax0cx[1].H264_Stop();
-                        m_ax0cx[2].H264_Stop();
+                        m_axOcx[1].H264_Stop();
+                        m_axOcx[2].H264_Stop();
                         ResetCameraAll();
 
                         InitialValue();
@@ -2760,12 +2760,12 @@ namespace Lorvotro.BlackBox {
                         }
 
                         this.BBD_Parsing(mediaFileName);
-                        this.m_ax0cx[1].H264_OpenFile(this.mediaFileName);
+                        this.m_axOcx[1].H264_OpenFile(this.mediaFileName);
                         System.Threading.Thread.Sleep(100);
 
                         if (this.media2ch != null) {
 
-                            this.m_ax0cx[2].H264_OpenFile(this.media2ch);
+                            this.m_axOcx[2].H264_OpenFile(this.media2ch);
                             System.Threading.Thread.Sleep(100);
                         }
 
@@ -2775,8 +2775,8 @@ namespace Lorvotro.BlackBox {
 
                     case 1:
                         if (this.currentIndex == FileList.fileListMotion.Count - 1) return;
-                        m_ax0cx[1].H264_Stop();
-                        m_ax0cx[2].H264_Stop();
+                        m_axOcx[1].H264_Stop();
+                        m_axOcx[2].H264_Stop();
                         ResetRearCamera();
 
                         InitialValue();
@@ -2795,12 +2795,12 @@ namespace Lorvotro.BlackBox {
                         }
 
                         this.BBD_Parsing(mediaFileName);
-                        this.m_ax0cx[1].H264_OpenFile(this.mediaFileName);
+                        this.m_axOcx[1].H264_OpenFile(this.mediaFileName);
                         System.Threading.Thread.Sleep(100);
 
                         if (this.media2ch != null) {
 
-                            this.m_ax0cx[2].H264_OpenFile(this.media2ch);
+                            this.m_axOcx[2].H264_OpenFile(this.media2ch);
                             System.Threading.Thread.Sleep(100);
                         }
 
@@ -2810,8 +2810,8 @@ namespace Lorvotro.BlackBox {
 
                     case 2:
                         if (this.currentIndex == FileList.fileListEvent.Count - 1) return;
-                        m_ax0cx[1].H264_Stop();
-                        m_ax0cx[2].H264_Stop();
+                        m_axOcx[1].H264_Stop();
+                        m_axOcx[2].H264_Stop();
                         ResetRearCamera();
 
                         InitialValue();
@@ -2829,12 +2829,12 @@ namespace Lorvotro.BlackBox {
                                                         FileList.fileListEvent[this.currentIndex].rearfileName;
                         }
                         this.BBD_Parsing(mediaFileName);
-                        this.m_ax0cx[1].H264_OpenFile(this.mediaFileName);
+                        this.m_axOcx[1].H264_OpenFile(this.mediaFileName);
                         System.Threading.Thread.Sleep(100);
 
                         if (this.media2ch != null) {
 
-                            this.m_ax0cx[2].H264_OpenFile(this.media2ch);
+                            this.m_axOcx[2].H264_OpenFile(this.media2ch);
                             System.Threading.Thread.Sleep(100);
                         }
 
@@ -2925,65 +2925,65 @@ namespace Lorvotro.BlackBox {
 
                 switch (FileList.SelectedTabItem()) {
                     case 0:
-                        currentTime=m_ax0cx[1].H264_GetPosionTime();
+                        currentTime=m_axOcx[1].H264_GetPosionTime();
                         Ocx_Visibility(currentCH);
 
                         if (FileList.fileListNormal[this.currentIndex].rearfileName == null) {
-                            m_ax0cx[1].H264_Stop();
+                            m_axOcx[1].H264_Stop();
                             InitialValue();
                             BBD_Parsing(mediaFileName);
-                            m_ax0cx[0].H264_OpenFile(this.mediaFileName);
+                            m_axOcx[0].H264_OpenFile(this.mediaFileName);
                             System.Threading.Thread.Sleep(100);
                         }
                         else {
-                            m_ax0cx[1].H264_Stop();
-                            m_ax0cx[2].H264_Stop();
+                            m_axOcx[1].H264_Stop();
+                            m_axOcx[2].H264_Stop();
                             InitialValue();
                             BBD_Parsing(mediaFileName);
-                            m_ax0cx[0].H264_OpenFile(this.mediaFileName);
+                            m_axOcx[0].H264_OpenFile(this.mediaFileName);
                             System.Threading.Thread.Sleep(100);
                         }
                         break;
 
                     case 1:
-                        currentTime = m_ax0cx[1].H264_GetPosionTime();
+                        currentTime = m_axOcx[1].H264_GetPosionTime();
                         Ocx_Visibility(currentCH);
 
                         if (FileList.fileListMotion[this.currentIndex].rearfileName == null) {
-                            m_ax0cx[1].H264_Stop();
+                            m_axOcx[1].H264_Stop();
                             InitialValue();
                             BBD_Parsing(mediaFileName);
-                            m_ax0cx[0].H264_OpenFile(this.mediaFileName);
+                            m_axOcx[0].H264_OpenFile(this.mediaFileName);
                             System.Threading.Thread.Sleep(100);
                         }
                         else {
-                            m_ax0cx[1].H264_Stop();
-                            m_ax0cx[2].H264_Stop();
+                            m_axOcx[1].H264_Stop();
+                            m_axOcx[2].H264_Stop();
                             InitialValue();
                             BBD_Parsing(mediaFileName);
-                            m_ax0cx[0].H264_OpenFile(this.mediaFileName);
+                            m_axOcx[0].H264_OpenFile(this.mediaFileName);
                             System.Threading.Thread.Sleep(100);
                         }
 
                         break;
 
                     case 2:
-                        currentTime = m_ax0cx[1].H264_GetPosionTime();
+                        currentTime = m_axOcx[1].H264_GetPosionTime();
                         Ocx_Visibility(currentCH);
 
                         if (FileList.fileListEvent[this.currentIndex].rearfileName == null) {
-                            m_ax0cx[1].H264_Stop();
+                            m_axOcx[1].H264_Stop();
                             InitialValue();
                             BBD_Parsing(mediaFileName);
-                            m_ax0cx[0].H264_OpenFile(this.mediaFileName);
+                            m_axOcx[0].H264_OpenFile(this.mediaFileName);
                             System.Threading.Thread.Sleep(100);
                         }
                         else {
-                            m_ax0cx[1].H264_Stop();
-                            m_ax0cx[2].H264_Stop();
+                            m_axOcx[1].H264_Stop();
+                            m_axOcx[2].H264_Stop();
                             InitialValue();
                             BBD_Parsing(mediaFileName);
-                            m_ax0cx[0].H264_OpenFile(this.mediaFileName);
+                            m_axOcx[0].H264_OpenFile(this.mediaFileName);
                             System.Threading.Thread.Sleep(100);
                         }
                         break;
@@ -3013,13 +3013,13 @@ namespace Lorvotro.BlackBox {
                 SetDiaplayFileName(this.mediaFileName, null);
 
                 if (bMediaPause) {
-                    m_ax0cx[0].H264_SetPositionByTime(currentTime);
+                    m_axOcx[0].H264_SetPositionByTime(currentTime);
                     btnPause.Visibility = System.Windows.Visibility.Hidden;
                     btnPlay.Visibility = System.Windows.Visibility.Visible;
                     this.mediaPause = true;
                 }
                 else {
-                    m_ax0cx[0].H264_SetPositionByTime(currentTime);
+                    m_axOcx[0].H264_SetPositionByTime(currentTime);
                 }
             }
             else {
@@ -3046,8 +3046,8 @@ namespace Lorvotro.BlackBox {
                 this.currentCH = true;
                 switch (FileList.SelectedTabItem()) {
                     case 0:
-                        currentTime = m_ax0cx[0].H264_GetPosionTime();
-                        m_ax0cx[0].H264_Stop();
+                        currentTime = m_axOcx[0].H264_GetPosionTime();
+                        m_axOcx[0].H264_Stop();
 
                         InitialValue();
                         BBD_Parsing(mediaFileName);
@@ -3056,23 +3056,23 @@ namespace Lorvotro.BlackBox {
                         if (FileList.fileListNormal[this.currentIndex].rearfileName == null) {
                             ResetRearCamera();
                             this.media2ch = null;
-                            this.m_ax0cx[1].H264_OpenFile(this.mediaFileName);
+                            this.m_axOcx[1].H264_OpenFile(this.mediaFileName);
                             System.Threading.Thread.Sleep(100);
                         }
                         else {
                             checkedRearCh = true;
                             this.media2ch = FileList.fileListNormal[this.currentIndex].currentPath +
                                         FileList.fileListNormal[this.currentIndex].rearfileName;
-                            this.m_ax0cx[1].H264_OpenFile(this.mediaFileName);
+                            this.m_axOcx[1].H264_OpenFile(this.mediaFileName);
                             System.Threading.Thread.Sleep(100);
-                            this.m_ax0cx[2].H264_OpenFile(this.media2ch);
+                            this.m_axOcx[2].H264_OpenFile(this.media2ch);
                             System.Threading.Thread.Sleep(100);
                         }
                         break;
 
                     case 1:
-                        currentTime = m_ax0cx[0].H264_GetPosionTime();
-                        m_ax0cx[0].H264_Stop();
+                        currentTime = m_axOcx[0].H264_GetPosionTime();
+                        m_axOcx[0].H264_Stop();
 
                         InitialValue();
                         BBD_Parsing(mediaFileName);
@@ -3081,24 +3081,24 @@ namespace Lorvotro.BlackBox {
                         if (FileList.fileListMotion[this.currentIndex].rearfileName == null) {
                             ResetRearCamera();
                             this.media2ch = null;
-                            this.m_ax0cx[1].H264_OpenFile(this.mediaFileName);
+                            this.m_axOcx[1].H264_OpenFile(this.mediaFileName);
                             System.Threading.Thread.Sleep(100);
                         }
                         else {
                             checkedRearCh = true;
                             this.media2ch = FileList.fileListMotion[this.currentIndex].currentPath +
                                         FileList.fileListMotion[this.currentIndex].rearfileName;
-                            this.m_ax0cx[1].H264_OpenFile(this.mediaFileName);
+                            this.m_axOcx[1].H264_OpenFile(this.mediaFileName);
                             System.Threading.Thread.Sleep(100);
-                            this.m_ax0cx[2].H264_OpenFile(this.media2ch);
+                            this.m_axOcx[2].H264_OpenFile(this.media2ch);
                             System.Threading.Thread.Sleep(100);
                         }
 
                         break;
 
                     case 2:
-                        currentTime = m_ax0cx[0].H264_GetPosionTime();
-                        m_ax0cx[0].H264_Stop();
+                        currentTime = m_axOcx[0].H264_GetPosionTime();
+                        m_axOcx[0].H264_Stop();
 
                         InitialValue();
                         BBD_Parsing(mediaFileName);
@@ -3107,16 +3107,16 @@ namespace Lorvotro.BlackBox {
                         if (FileList.fileListEvent[this.currentIndex].rearfileName == null) {
                             ResetRearCamera();
                             this.media2ch = null;
-                            this.m_ax0cx[1].H264_OpenFile(this.mediaFileName);
+                            this.m_axOcx[1].H264_OpenFile(this.mediaFileName);
                             System.Threading.Thread.Sleep(100);
                         }
                         else {
                             checkedRearCh = true;
                             this.media2ch = FileList.fileListEvent[this.currentIndex].currentPath +
                                         FileList.fileListEvent[this.currentIndex].rearfileName;
-                            this.m_ax0cx[1].H264_OpenFile(this.mediaFileName);
+                            this.m_axOcx[1].H264_OpenFile(this.mediaFileName);
                             System.Threading.Thread.Sleep(100);
-                            this.m_ax0cx[2].H264_OpenFile(this.media2ch);
+                            this.m_axOcx[2].H264_OpenFile(this.media2ch);
                             System.Threading.Thread.Sleep(100);
                         }
                         break;
@@ -3165,11 +3165,11 @@ namespace Lorvotro.BlackBox {
 
                 if (bMediaPause) {
                     if (!checkedRearCh) {                       
-                        m_ax0cx[1].H264_SetPositionByTime(currentTime);
+                        m_axOcx[1].H264_SetPositionByTime(currentTime);
                     }
                     else {
-                        m_ax0cx[1].H264_SetPositionByTime(currentTime);
-                        m_ax0cx[2].H264_SetPositionByTime(currentTime);
+                        m_axOcx[1].H264_SetPositionByTime(currentTime);
+                        m_axOcx[2].H264_SetPositionByTime(currentTime);
                     }
                     btnPause.Visibility = System.Windows.Visibility.Hidden;
                     btnPlay.Visibility = System.Windows.Visibility.Visible;
@@ -3177,12 +3177,12 @@ namespace Lorvotro.BlackBox {
                 }
                 else {
                     if (!checkedRearCh) {                      
-                        m_ax0cx[1].H264_SetPositionByTime(currentTime);
+                        m_axOcx[1].H264_SetPositionByTime(currentTime);
                     }
                     else {                        
-                        m_ax0cx[1].H264_SetPositionByTime(currentTime);
+                        m_axOcx[1].H264_SetPositionByTime(currentTime);
                         System.Threading.Thread.Sleep(100);                        
-                        m_ax0cx[2].H264_SetPositionByTime(currentTime);
+                        m_axOcx[2].H264_SetPositionByTime(currentTime);
                     }
                 }
                 
@@ -3201,74 +3201,74 @@ namespace Lorvotro.BlackBox {
 
                 switch (FileList.SelectedTabItem()) {
                     case 0:
-                        currentTime = m_ax0cx[1].H264_GetPosionTime();
+                        currentTime = m_axOcx[1].H264_GetPosionTime();
                         Ocx_Visibility(currentCH);
 
                         if (FileList.fileListNormal[this.currentIndex].rearfileName == null) {
-                            m_ax0cx[1].H264_Stop();
+                            m_axOcx[1].H264_Stop();
                             
                             InitialValue();
                             BBD_Parsing(mediaFileName);
-                            m_ax0cx[0].H264_OpenFile(this.mediaFileName);
+                            m_axOcx[0].H264_OpenFile(this.mediaFileName);
                             System.Threading.Thread.Sleep(100);
                         }
                         else {
-                            m_ax0cx[1].H264_Stop();
-                            m_ax0cx[2].H264_Stop();
+                            m_axOcx[1].H264_Stop();
+                            m_axOcx[2].H264_Stop();
                             InitialValue();
                             BBD_Parsing(mediaFileName);
-                            m_ax0cx[0].H264_OpenFile(this.mediaFileName);
+                            m_axOcx[0].H264_OpenFile(this.mediaFileName);
                             System.Threading.Thread.Sleep(100);
                         }
-                        m_ax0cx[0].H264_SetPositionByTime(currentTime);
+                        m_axOcx[0].H264_SetPositionByTime(currentTime);
 
                         break;
 
                     case 1:
-                        currentTime = m_ax0cx[1].H264_GetPosionTime();
+                        currentTime = m_axOcx[1].H264_GetPosionTime();
                         Ocx_Visibility(currentCH);
 
                         if (FileList.fileListMotion[this.currentIndex].rearfileName == null) {
-                            m_ax0cx[1].H264_Stop();
+                            m_axOcx[1].H264_Stop();
                             
                             InitialValue();
                             BBD_Parsing(mediaFileName);
-                            m_ax0cx[0].H264_OpenFile(this.mediaFileName);
+                            m_axOcx[0].H264_OpenFile(this.mediaFileName);
                             System.Threading.Thread.Sleep(100);
                         }
                         else {
-                            m_ax0cx[1].H264_Stop();
-                            m_ax0cx[2].H264_Stop();
+                            m_axOcx[1].H264_Stop();
+                            m_axOcx[2].H264_Stop();
                             InitialValue();
                             BBD_Parsing(mediaFileName);
-                            m_ax0cx[0].H264_OpenFile(this.mediaFileName);
+                            m_axOcx[0].H264_OpenFile(this.mediaFileName);
                             System.Threading.Thread.Sleep(100);
                         }
-                        m_ax0cx[0].H264_SetPositionByTime(currentTime);
+                        m_axOcx[0].H264_SetPositionByTime(currentTime);
 
                         break;
 
                     case 2:
-                        currentTime = m_ax0cx[1].H264_GetPosionTime();
+                        currentTime = m_axOcx[1].H264_GetPosionTime();
                         Ocx_Visibility(currentCH);
 
                         if (FileList.fileListEvent[this.currentIndex].rearfileName == null) {
-                            m_ax0cx[1].H264_Stop();
+                            m_axOcx[1].H264_Stop();
                            
                             InitialValue();
                             BBD_Parsing(mediaFileName);
-                            m_ax0cx[0].H264_OpenFile(this.mediaFileName);
+                            m_axOcx[0].H264_OpenFile(this.mediaFileName);
                             System.Threading.Thread.Sleep(100);
                         }
                         else {
-                            m_ax0cx[1].H264_Stop();
-                            m_ax0cx[2].H264_Stop();
+                            m_axOcx[1].H264_Stop();
+                            m_axOcx[2].H264_Stop();
                             InitialValue();
                             BBD_Parsing(mediaFileName);
-                            m_ax0cx[0].H264_OpenFile(this.mediaFileName);
+                            m_axOcx[0].H264_OpenFile(this.mediaFileName);
                             System.Threading.Thread.Sleep(100);
                         }
-                        m_ax0cx[0].H264_SetPositionByTime(currentTime);
+                        m_axOcx[0].H264_SetPositionByTime(currentTime);
 
                         break;
                 }
@@ -3288,8 +3288,8 @@ namespace Lorvotro.BlackBox {
 
                 switch (FileList.SelectedTabItem()) {
                     case 0:
-                        currentTime = m_ax0cx[0].H264_GetPosionTime();
-                        m_ax0cx[0].H264_Stop();
+                        currentTime = m_axOcx[0].H264_GetPosionTime();
+                        m_axOcx[0].H264_Stop();
                         
                         InitialValue();
                         BBD_Parsing(mediaFileName);
@@ -3298,23 +3298,23 @@ namespace Lorvotro.BlackBox {
                         if (FileList.fileListNormal[this.currentIndex].rearfileName == null) {
                             ResetRearCamera();
                             this.media2ch = null;
-                            this.m_ax0cx[1].H264_OpenFile(this.mediaFileName);
+                            this.m_axOcx[1].H264_OpenFile(this.mediaFileName);
                             System.Threading.Thread.Sleep(100);
-                            m_ax0cx[1].H264_SetPositionByTime(currentTime);
+                            m_axOcx[1].H264_SetPositionByTime(currentTime);
                         }
                         else {
-                            this.m_ax0cx[1].H264_OpenFile(this.mediaFileName);
+                            this.m_axOcx[1].H264_OpenFile(this.mediaFileName);
                             System.Threading.Thread.Sleep(100);
-                            this.m_ax0cx[2].H264_OpenFile(this.media2ch);
-                            m_ax0cx[1].H264_SetPositionByTime(currentTime);
+                            this.m_axOcx[2].H264_OpenFile(this.media2ch);
+                            m_axOcx[1].H264_SetPositionByTime(currentTime);
                             System.Threading.Thread.Sleep(100);
-                            m_ax0cx[2].H264_SetPositionByTime(currentTime);
+                            m_axOcx[2].H264_SetPositionByTime(currentTime);
                         }
                         break;
 
                     case 1:
-                        currentTime = m_ax0cx[0].H264_GetPosionTime();
-                        m_ax0cx[0].H264_Stop();
+                        currentTime = m_axOcx[0].H264_GetPosionTime();
+                        m_axOcx[0].H264_Stop();
                         InitialValue();
                         BBD_Parsing(mediaFileName);
                         Ocx_Visibility(currentCH);
@@ -3322,24 +3322,24 @@ namespace Lorvotro.BlackBox {
                         if (FileList.fileListMotion[this.currentIndex].rearfileName == null) {
                             ResetRearCamera();
                             this.media2ch = null;
-                            this.m_ax0cx[1].H264_OpenFile(this.mediaFileName);
+                            this.m_axOcx[1].H264_OpenFile(this.mediaFileName);
                             System.Threading.Thread.Sleep(100);
-                            m_ax0cx[1].H264_SetPositionByTime(currentTime);
+                            m_axOcx[1].H264_SetPositionByTime(currentTime);
                         }
                         else {
-                            this.m_ax0cx[1].H264_OpenFile(this.mediaFileName);
+                            this.m_axOcx[1].H264_OpenFile(this.mediaFileName);
                             System.Threading.Thread.Sleep(100);
-                            this.m_ax0cx[2].H264_OpenFile(this.media2ch);
-                            m_ax0cx[1].H264_SetPositionByTime(currentTime);
+                            this.m_axOcx[2].H264_OpenFile(this.media2ch);
+                            m_axOcx[1].H264_SetPositionByTime(currentTime);
                             System.Threading.Thread.Sleep(100);
-                            m_ax0cx[2].H264_SetPositionByTime(currentTime);
+                            m_axOcx[2].H264_SetPositionByTime(currentTime);
                         }
 
                         break;
 
                     case 2:
-                        currentTime = m_ax0cx[0].H264_GetPosionTime();
-                        m_ax0cx[0].H264_Stop();
+                        currentTime = m_axOcx[0].H264_GetPosionTime();
+                        m_axOcx[0].H264_Stop();
                        
                         InitialValue();
                         BBD_Parsing(mediaFileName);
@@ -3348,17 +3348,17 @@ namespace Lorvotro.BlackBox {
                         if (FileList.fileListEvent[this.currentIndex].rearfileName == null) {
                             ResetRearCamera();
                             this.media2ch = null;
-                            this.m_ax0cx[1].H264_OpenFile(this.mediaFileName);
+                            this.m_axOcx[1].H264_OpenFile(this.mediaFileName);
                             System.Threading.Thread.Sleep(100);
-                            m_ax0cx[1].H264_SetPositionByTime(currentTime);
+                            m_axOcx[1].H264_SetPositionByTime(currentTime);
                         }
                         else {
-                            this.m_ax0cx[1].H264_OpenFile(this.mediaFileName);
+                            this.m_axOcx[1].H264_OpenFile(this.mediaFileName);
                             System.Threading.Thread.Sleep(100);
-                            this.m_ax0cx[2].H264_OpenFile(this.media2ch);
-                            m_ax0cx[1].H264_SetPositionByTime(currentTime);
+                            this.m_axOcx[2].H264_OpenFile(this.media2ch);
+                            m_axOcx[1].H264_SetPositionByTime(currentTime);
                             System.Threading.Thread.Sleep(100);
-                            m_ax0cx[2].H264_SetPositionByTime(currentTime);
+                            m_axOcx[2].H264_SetPositionByTime(currentTime);
                         }
                         break;
                 }
@@ -3402,7 +3402,7 @@ namespace Lorvotro.BlackBox {
 
             if (GetCurrentChannel(currentCH) == BlackBox_CurrentChannel.ONE_CHANNEL) {
                 string capFileName = "printingimage0.jpg";
-                m_ax0cx[0].H264_Caputure(capFileName);
+                m_axOcx[0].H264_Caputure(capFileName);
 
                 string strCurrPath = System.Reflection.Assembly.GetExecutingAssembly().Location;
                 string strCurrentPath = System.IO.Path.GetDirectoryName(strCurrPath);
@@ -3433,8 +3433,8 @@ namespace Lorvotro.BlackBox {
                 string capFileName1 = "printingimage1.jpg";
                 string capFileName2 = "printingimage2.jpg";
 
-                m_ax0cx[1].H264_Caputure(capFileName1);
-                m_ax0cx[2].H264_Caputure(capFileName2);
+                m_axOcx[1].H264_Caputure(capFileName1);
+                m_axOcx[2].H264_Caputure(capFileName2);
 
                 string strCurrPath = System.Reflection.Assembly.GetExecutingAssembly().Location;
                 string strCurrentPath = System.IO.Path.GetDirectoryName(strCurrPath);
@@ -3641,7 +3641,7 @@ namespace Lorvotro.BlackBox {
                         fileName = MakeCaptureFileName(this.mediaFileName);
 
                         fileName = string.Format("{0}_{1:000}.jpeg", fileName, ++this.captureCount);
-                        m_ax0cx[0].H264_Caputure(fileName);
+                        m_axOcx[0].H264_Caputure(fileName);
 
                         if (System.IO.File.Exists(fileName)) {
                             string destFileName = string.Format("{0}\\{1}", capturePath, fileName);
@@ -3663,7 +3663,7 @@ namespace Lorvotro.BlackBox {
 
                         fileName1 = string.Format("{0}_{1:000}.jpeg", fileName1, ++this.captureCount);
 
-                        m_ax0cx[1].H264_Caputure(fileName1);
+                        m_axOcx[1].H264_Caputure(fileName1);
 
                         if (System.IO.File.Exists(fileName1)) {
                             destFileName1 = string.Format("{0}\\{1}", capturePath, fileName1);
@@ -3674,7 +3674,7 @@ namespace Lorvotro.BlackBox {
                             fileName2 = MakeCaptureFileName(this.media2ch);
                             fileName2 = string.Format("{0}_{1:000}.jpeg", fileName2, ++this.captureCount);
 
-                            m_ax0cx[2].H264_Caputure(fileName2);
+                            m_axOcx[2].H264_Caputure(fileName2);
 
                             if (System.IO.File.Exists(fileName2)) {
                                 destFileName2 = string.Format("{0}\\{1}", capturePath, fileName2);
@@ -3815,10 +3815,10 @@ namespace Lorvotro.BlackBox {
              (object sender, RoutedPropertyChangedEventArgs<double> e) {
             if (this.mediaVolumeMute == false) {
                 if (GetCurrentChannel(currentCH) == BlackBox_CurrentChannel.ONE_CHANNEL) {
-                    this.m_ax0cx[0].H264_SetVolumeOut((int)e.NewValue);
+                    this.m_axOcx[0].H264_SetVolumeOut((int)e.NewValue);
                 }
                 else if (GetCurrentChannel(currentCH) == BlackBox_CurrentChannel.TWO_CHANNEL) {
-                    this.m_ax0cx[1].H264_SetVolumeOut((int)e.NewValue);
+                    this.m_axOcx[1].H264_SetVolumeOut((int)e.NewValue);
                 }
             }
             else {
@@ -3827,7 +3827,7 @@ namespace Lorvotro.BlackBox {
                         this.mediaVolumeMute = false;
                         this.btnVolume.Visibility = System.Windows.Visibility.Visible;
                         this.btnVolume_mute.Visibility = System.Windows.Visibility.Hidden;
-                        this.m_ax0cx[0].H264_SetAudioOut(1);
+                        this.m_axOcx[0].H264_SetAudioOut(1);
                     }
                 }
                 else if (GetCurrentChannel(currentCH) == BlackBox_CurrentChannel.TWO_CHANNEL) {
@@ -3835,7 +3835,7 @@ namespace Lorvotro.BlackBox {
                         this.mediaVolumeMute = false;
                         this.btnVolume.Visibility = System.Windows.Visibility.Visible;
                         this.btnVolume_mute.Visibility = System.Windows.Visibility.Hidden;
-                        this.m_ax0cx[1].H264_SetAudioOut(1);
+                        this.m_axOcx[1].H264_SetAudioOut(1);
                     }
                 }
             }
@@ -3847,10 +3847,10 @@ namespace Lorvotro.BlackBox {
             this.btnVolume_mute.Visibility = System.Windows.Visibility.Hidden;
 
             if (GetCurrentChannel(currentCH) == BlackBox_CurrentChannel.ONE_CHANNEL) {
-                this.m_ax0cx[0].H264_SetAudioOut(1);
+                this.m_axOcx[0].H264_SetAudioOut(1);
             }
             else if (GetCurrentChannel(currentCH) == BlackBox_CurrentChannel.TWO_CHANNEL) {
-                this.m_ax0cx[1].H264_SetAudioOut(1);
+                this.m_axOcx[1].H264_SetAudioOut(1);
             }
         }
 
@@ -3860,10 +3860,10 @@ namespace Lorvotro.BlackBox {
             this.btnVolume_mute.Visibility = System.Windows.Visibility.Visible;
 
             if (GetCurrentChannel(currentCH) == BlackBox_CurrentChannel.ONE_CHANNEL) {
-                this.m_ax0cx[0].H264_SetAudioOut(0);
+                this.m_axOcx[0].H264_SetAudioOut(0);
             }
             else if (GetCurrentChannel(currentCH) == BlackBox_CurrentChannel.TWO_CHANNEL) {
-                this.m_ax0cx[1].H264_SetAudioOut(0);
+                this.m_axOcx[1].H264_SetAudioOut(0);
             }
         }
 
