@@ -69,7 +69,7 @@ namespace H264Ocx
             return axgic_h2641.OpenFile(strFileName);
         }
 
-        public void H264_Caputure(String fileName)
+        public void H264_Capture(String fileName)
         {
             if (this.axgic_h2641 == null)
             {
@@ -127,7 +127,7 @@ namespace H264Ocx
             this.axgic_h2641.SetVolumeOut(vol);
         }
 
-        public int H264_GetPosionTime()
+        public int H264_GetPositionTime()
         {
             return this.axgic_h2641.GetPositionByTime();
         }
@@ -169,7 +169,7 @@ namespace H264Ocx
         public void H264_GetVideoSize(ref int width, ref int height) { this.axgic_h2641.GetVideoSize(ref width, ref height); }
         public void H264_ResetZoom() { this.axgic_h2641.ResetZoom(); }
 
-        public void H264_FastFoward()
+        public void H264_FastForward()
         {
             this.axgic_h2641.FastForward();
         }

@@ -25,7 +25,7 @@ namespace Lorvotro.BlackBox {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("PresentationBuildTasks", "4.0.0.0")]
     public class MainWindow : System.Windows.Window, System.Windows.Markup.IComponentConnector {
         
-        private static bool mapVisable = false;
+        private static bool mapVisible = false;
         
         public static bool zoomWindowOn = false;
         
@@ -349,7 +349,7 @@ namespace Lorvotro.BlackBox {
         }
 
         private void mb1_MapClosedEvent(bool value) {
-            mapVisable = value;
+            mapVisible = value;
         }
 
         private void FileList_MapButtonClick() {
@@ -357,13 +357,13 @@ namespace Lorvotro.BlackBox {
             bool bNetworkState = System.Net.NetworkInformation.NetworkInterface.GetIsNetworkAvailable();
 
             if ( bNetworkState ) {
-                if (mapVisable) {
+                if (mapVisible) {
                     mb1.Focus();
                 }
                 else {
                     mb1 = new MapBrowser();
                     mb1.MapClosedEvent += new MapBrowser.MapBrowser_MapClosed(mb1_MapClosedEvent);
-                    mapVisable = true;
+                    mapVisible = true;
 
                     if (hdParsingSensor.gpsdataList.Count > 0) {
                         map_timer.Start();
@@ -386,7 +386,7 @@ namespace Lorvotro.BlackBox {
             currentIndex = index;
         }
 
-        public int GetRsolutionRatioHeight(int width, int t_width) {
+        public int GetResolutionRatioHeight(int width, int t_width) {
             int retValue = 0;
             if (width == 1280) {              
                 retValue = t_width / 16 * 9;
@@ -400,7 +400,7 @@ namespace Lorvotro.BlackBox {
             }
             return retValue;
         }
-        public int GetRsolutionRatioWidth(int Width, int Height) {
+        public int GetResolutionRatioWidth(int Width, int Height) {
             int retValue = 0;
             if (Width == 1280) {
                 retValue = Height / 9 * 16;
@@ -522,17 +522,17 @@ namespace Lorvotro.BlackBox {
 
                     if (width_1ch > 800) {
                         grid_ocx_1ch.Width = 800;
-                        grid_ocx_1ch.Height = GetRsolutionRatioHeight(width_1ch, (int)grid_ocx_1ch.Width);                  
+                        grid_ocx_1ch.Height = GetResolutionRatioHeight(width_1ch, (int)grid_ocx_1ch.Width);                  
                     }else if (height_1ch > 450)
                     {
                         grid_ocx_1ch.Height = 450;                        
-                        grid_ocx_1ch.Width = GetRsolutionRatioWidth(width_1ch, (int)grid_ocx_1ch.Height);
+                        grid_ocx_1ch.Width = GetResolutionRatioWidth(width_1ch, (int)grid_ocx_1ch.Height);
                     }else
                     {
                         grid_ocx_1ch.Width = width_1ch;
                         grid_ocx_1ch.Height = height_1ch;                       
                     }
-                    SetDiaplayFileName(mediaFileName, null);
+                    SetDisplayFileName(mediaFileName, null);
                 }
                 else if (GetCurrentChannel(currentCH) == BlackBox_CurrentChannel.TWO_CHANNEL) {
                     if (media2ch == null) {
@@ -543,20 +543,20 @@ namespace Lorvotro.BlackBox {
                         if (width > 398)
                         {
                             grid_ocx_2ch_front.Width = 398;
-                            grid_ocx_2ch_front.Height=GetRsolutionRatioHeight(
+                            grid_ocx_2ch_front.Height=GetResolutionRatioHeight(
                                                        width, (int)grid_ocx_2ch_front.Width);
                         }
                         else if (height > 216)
                         {
                             grid_ocx_2ch_front.Height = 216;
-                            grid_ocx_2ch_front.Width = GetRsolutionRatioWidth(
+                            grid_ocx_2ch_front.Width = GetResolutionRatioWidth(
                                                        width, (int)grid_ocx_2ch_front.Height);
                         }else
                         {
                             grid_ocx_2ch_front.Width = width;
                             grid_ocx_2ch_front.Height = height;
                         }
-                        SetDiaplayFileName(mediaFileName, null);
+                        SetDisplayFileName(mediaFileName, null);
                     }
                     else {
                         m_axOcx[1].H264_OpenFile(mediaFileName);
@@ -566,12 +566,12 @@ namespace Lorvotro.BlackBox {
                         if (width > 398)
                         {
                             grid_ocx_2ch_front.Width = 398;
-                            grid_ocx_2ch_front.Height = GetRsolutionRatioHeight(
+                            grid_ocx_2ch_front.Height = GetResolutionRatioHeight(
                                                       width, (int)grid_ocx_2ch_front.Width);
                         }else if (height > 216)
                         {
                             grid_ocx_2ch_front.Height = 216;
-                            grid_ocx_2ch_front.Width = GetRsolutionRatioWidth(
+                            grid_ocx_2ch_front.Width = GetResolutionRatioWidth(
                                                        width, (int)grid_ocx_2ch_front.Height);
                         }else
                         {
@@ -586,12 +586,12 @@ namespace Lorvotro.BlackBox {
                         if (width > 398)
                         {
                             grid_ocx_2ch_rear.Width = 398;
-                            grid_ocx_2ch_rear.Height = GetRsolutionRatioHeight(
+                            grid_ocx_2ch_rear.Height = GetResolutionRatioHeight(
                                                        width, (int)grid_ocx_2ch_rear.Width);
                         }else if (height > 216)
                         {
                             grid_ocx_2ch_rear.Height = 216;
-                            grid_ocx_2ch_rear.Width = GetRsolutionRatioWidth(
+                            grid_ocx_2ch_rear.Width = GetResolutionRatioWidth(
                                                        width, (int)grid_ocx_2ch_rear.Height);
                         }else
                         {
@@ -599,7 +599,7 @@ namespace Lorvotro.BlackBox {
                             grid_ocx_2ch_rear.Height = height;
                         }
 
-                        SetDiaplayFileName(mediaFileName, media2ch);
+                        SetDisplayFileName(mediaFileName, media2ch);
                     }
                 }
             }
@@ -619,18 +619,18 @@ namespace Lorvotro.BlackBox {
                         if (width_1ch > 800)
                         {
                             grid_ocx_1ch.Width = 800;
-                            grid_ocx_1ch.Height = GetRsolutionRatioHeight(width_1ch, (int)grid_ocx_1ch.Width);
+                            grid_ocx_1ch.Height = GetResolutionRatioHeight(width_1ch, (int)grid_ocx_1ch.Width);
                         }else if (height_1ch > 450)
                         {
                             grid_ocx_1ch.Height = 450;
-                            grid_ocx_1ch.Width = GetRsolutionRatioWidth(width_1ch, (int)grid_ocx_1ch.Height);
+                            grid_ocx_1ch.Width = GetResolutionRatioWidth(width_1ch, (int)grid_ocx_1ch.Height);
                         }else
                         {
                             grid_ocx_1ch.Width = width_1ch;
                             grid_ocx_1ch.Height = height_1ch;
                         }
 
-                        SetDiaplayFileName(mediaFileName, null);
+                        SetDisplayFileName(mediaFileName, null);
                     }
                     else if (GetCurrentChannel(currentCH) == BlackBox_CurrentChannel.TWO_CHANNEL) {
                         m_axOcx[1].H264_Stop();
@@ -645,12 +645,12 @@ namespace Lorvotro.BlackBox {
                             if (width > 398)
                             {
                                 grid_ocx_2ch_front.Width = 398;
-                                grid_ocx_2ch_front.Height = GetRsolutionRatioHeight(
+                                grid_ocx_2ch_front.Height = GetResolutionRatioHeight(
                                                           width, (int)grid_ocx_2ch_front.Width);
                             }else if (height > 216)
                             {
                                 grid_ocx_2ch_front.Height = 216;
-                                grid_ocx_2ch_front.Width = GetRsolutionRatioWidth(
+                                grid_ocx_2ch_front.Width = GetResolutionRatioWidth(
                                                            width, (int)grid_ocx_2ch_front.Height);
                             }else
                             {
@@ -658,7 +658,7 @@ namespace Lorvotro.BlackBox {
                                 grid_ocx_2ch_front.Height = height;
                             }
 
-                            SetDiaplayFileName(mediaFileName, null);
+                            SetDisplayFileName(mediaFileName, null);
                         }
                         else {
                             m_axOcx[1].H264_OpenFile(mediaFileName);
@@ -668,12 +668,12 @@ namespace Lorvotro.BlackBox {
                             if (width > 398)
                             {
                                 grid_ocx_2ch_front.Width = 398;
-                                grid_ocx_2ch_front.Height = GetRsolutionRatioHeight(
+                                grid_ocx_2ch_front.Height = GetResolutionRatioHeight(
                                                           width, (int)grid_ocx_2ch_front.Width);
                             }else if (height > 216)
                             {
                                 grid_ocx_2ch_front.Height = 216;
-                                grid_ocx_2ch_front.Width = GetRsolutionRatioWidth(
+                                grid_ocx_2ch_front.Width = GetResolutionRatioWidth(
                                                            width, (int)grid_ocx_2ch_front.Height);
                             }else
                             {
@@ -688,12 +688,12 @@ namespace Lorvotro.BlackBox {
                             if (width > 398)
                             {
                                 grid_ocx_2ch_rear.Width = 398;
-                                grid_ocx_2ch_rear.Height = GetRsolutionRatioHeight(
+                                grid_ocx_2ch_rear.Height = GetResolutionRatioHeight(
                                                            width, (int)grid_ocx_2ch_rear.Width);
                             }else if (height > 216)
                             {
                                 grid_ocx_2ch_rear.Height = 216;
-                                grid_ocx_2ch_rear.Width = GetRsolutionRatioWidth(
+                                grid_ocx_2ch_rear.Width = GetResolutionRatioWidth(
                                                             width, (int)grid_ocx_2ch_rear.Height);
                             }else
                             {
@@ -701,7 +701,7 @@ namespace Lorvotro.BlackBox {
                                 grid_ocx_2ch_rear.Height = height;
                             }
 
-                            SetDiaplayFileName(mediaFileName, media2ch);
+                            SetDisplayFileName(mediaFileName, media2ch);
                         }
                     }
                 }
@@ -735,14 +735,14 @@ namespace Lorvotro.BlackBox {
             int m, s;
 
             if (GetCurrentChannel(currentCH) == BlackBox_CurrentChannel.ONE_CHANNEL) {
-                currentTime = m_axOcx[0].H264_GetPosionTime();
+                currentTime = m_axOcx[0].H264_GetPositionTime();
                 if (currentTime > 0)
                 {
                     oldValueTime = currentTime;
                 }
             }
             else if (GetCurrentChannel(currentCH) == BlackBox_CurrentChannel.TWO_CHANNEL) {
-                currentTime = m_axOcx[1].H264_GetPosionTime();
+                currentTime = m_axOcx[1].H264_GetPositionTime();
                 if (currentTime > 0)
                 {
                     oldValueTime = currentTime;
@@ -760,7 +760,7 @@ namespace Lorvotro.BlackBox {
             ptsec = currentTime / 1000;
             this.tbCurrentTime.Text = string.Format("{0:00}:{1:00} /", m, s);
             gps1.dataInfo(hdParsingSensor, ptsec, spdType);
-            if (MainWindow.mapVisable == true && mediaPause == false && ptsec - gpsTime >= 1) {
+            if (MainWindow.mapVisible == true && mediaPause == false && ptsec - gpsTime >= 1) {
                 mb1.mapInfo(hdParsingSensor, ptsec);
             }
             gpsTime = ptsec;
@@ -786,7 +786,7 @@ namespace Lorvotro.BlackBox {
                 }
 
                 gps1.dataInfo(hdParsingSensor, ptsec, spdType);
-                if (MainWindow.mapVisable == true && mediaPause == true) {
+                if (MainWindow.mapVisible == true && mediaPause == true) {
                     mb1.mapInfo(hdParsingSensor, ptsec);
                 }
             }
@@ -1031,7 +1031,7 @@ namespace Lorvotro.BlackBox {
                 {
                         if (sender != this.m_axOcx[0].GetOcxControl()) return;
 
-                        this.m_axOcx[0].H264_Caputure("zoomcap.jpg");
+                        this.m_axOcx[0].H264_Capture("zoomcap.jpg");
 
                         this.m_axOcx[0].H264_GetVideoSize(
                             ref width, ref height);
@@ -1112,13 +1112,13 @@ namespace Lorvotro.BlackBox {
                 else if (this.GetCurrentChannel(this.currentCH) == BlackBox_CurrentChannel.TWO_CHANNEL)
                 {                       
                         if (sender == this.m_axOcx[1].GetOcxControl()) {
-                            this.m_axOcx[1].H264_Caputure("zoomcap.jpg");
+                            this.m_axOcx[1].H264_Capture("zoomcap.jpg");
                             this.m_axOcx[1].H264_GetVideoSize(
                                  ref width,ref height);
                             twoCH_zoom = 1;
                         }
                         else if (sender == this.m_axOcx[2].GetOcxControl()) {
-                            this.m_axOcx[2].H264_Caputure("zoomcap.jpg");
+                            this.m_axOcx[2].H264_Capture("zoomcap.jpg");
                             this.m_axOcx[2].H264_GetVideoSize(
                                  ref width,ref height);
                             twoCH_zoom = 2;
@@ -1215,7 +1215,7 @@ namespace Lorvotro.BlackBox {
                 if (zoomWindowOn == true) return;
 
                 if (this.GetCurrentChannel(this.currentCH) == BlackBox_CurrentChannel.ONE_CHANNEL) {
-                    this.m_axOcx[0].H264_Caputure("zoomcap.jpg");
+                    this.m_axOcx[0].H264_Capture("zoomcap.jpg");
 
                     int height = 0;
                     int width = 0;
@@ -1293,11 +1293,11 @@ namespace Lorvotro.BlackBox {
                 }
                 else if (this.GetCurrentChannel(this.currentCH) == BlackBox_CurrentChannel.TWO_CHANNEL) {
                     if (sender == this.m_axOcx[1].GetOcxControl()) {
-                        this.m_axOcx[1].H264_Caputure("zoomcap.jpg");
+                        this.m_axOcx[1].H264_Capture("zoomcap.jpg");
                         twoCH_zoom = 1;
                     }
                     else if (sender == this.m_axOcx[2].GetOcxControl()) {
-                        this.m_axOcx[2].H264_Caputure("zoomcap.jpg");
+                        this.m_axOcx[2].H264_Capture("zoomcap.jpg");
                         twoCH_zoom = 2;
                     }
 
@@ -1395,21 +1395,21 @@ namespace Lorvotro.BlackBox {
                         this.mw1.GetMouseEventInfo(
                                 FileList.fileListNormal[this.currentIndex].currentPath +
                                 FileList.fileListNormal[this.currentIndex].frontfileName,
-                        this.currentTime, this.mediaVolumeMute ? 0 : this.volumeSlider.Value, ref this.mb1, MainWindow.mapVisable);
+                        this.currentTime, this.mediaVolumeMute ? 0 : this.volumeSlider.Value, ref this.mb1, MainWindow.mapVisible);
                         break;
 
                     case 1:
                         this.mw1.GetMouseEventInfo(
                                 FileList.fileListMotion[this.currentIndex].currentPath +
                                 FileList.fileListMotion[this.currentIndex].frontfileName,
-                        this.currentTime, this.mediaVolumeMute ? 0 : this.volumeSlider.Value, ref this.mb1, MainWindow.mapVisable);
+                        this.currentTime, this.mediaVolumeMute ? 0 : this.volumeSlider.Value, ref this.mb1, MainWindow.mapVisible);
                         break;
 
                     case 2:
                         this.mw1.GetMouseEventInfo(
                                 FileList.fileListEvent[this.currentIndex].currentPath +
                                 FileList.fileListEvent[this.currentIndex].frontfileName,
-                        this.currentTime, this.mediaVolumeMute ? 0 : this.volumeSlider.Value, ref this.mb1, MainWindow.mapVisable);
+                        this.currentTime, this.mediaVolumeMute ? 0 : this.volumeSlider.Value, ref this.mb1, MainWindow.mapVisible);
                         break;
                 }
 
@@ -1433,21 +1433,21 @@ namespace Lorvotro.BlackBox {
                         this.mw1.GetMouseEventInfo(
                                 FileList.fileListNormal[this.currentIndex].currentPath +
                                 FileList.fileListNormal[this.currentIndex].frontfileName,
-                        this.currentTime, this.mediaVolumeMute ? 0 : this.volumeSlider.Value, ref this.mb1, MainWindow.mapVisable);
+                        this.currentTime, this.mediaVolumeMute ? 0 : this.volumeSlider.Value, ref this.mb1, MainWindow.mapVisible);
                         break;
 
                     case 1:
                         this.mw1.GetMouseEventInfo(
                                 FileList.fileListMotion[this.currentIndex].currentPath +
                                 FileList.fileListMotion[this.currentIndex].frontfileName,
-                        this.currentTime, this.mediaVolumeMute ? 0 : this.volumeSlider.Value, ref this.mb1, MainWindow.mapVisable);
+                        this.currentTime, this.mediaVolumeMute ? 0 : this.volumeSlider.Value, ref this.mb1, MainWindow.mapVisible);
                         break;
 
                     case 2:
                         this.mw1.GetMouseEventInfo(
                                 FileList.fileListEvent[this.currentIndex].currentPath +
                                 FileList.fileListEvent[this.currentIndex].frontfileName,
-                        this.currentTime, this.mediaVolumeMute ? 0 : this.volumeSlider.Value, ref this.mb1, MainWindow.mapVisable);
+                        this.currentTime, this.mediaVolumeMute ? 0 : this.volumeSlider.Value, ref this.mb1, MainWindow.mapVisible);
                         break;
                 }
 
@@ -1474,7 +1474,7 @@ namespace Lorvotro.BlackBox {
                             this.mw1.GetMouseEventInfo(
                                     FileList.fileListNormal[this.currentIndex].currentPath +
                                     FileList.fileListNormal[this.currentIndex].rearfileName,
-                            this.currentTime, this.mediaVolumeMute ? 0 : this.volumeSlider.Value, ref this.mb1, MainWindow.mapVisable);
+                            this.currentTime, this.mediaVolumeMute ? 0 : this.volumeSlider.Value, ref this.mb1, MainWindow.mapVisible);
                             break;
 
                         case 1:
@@ -1485,7 +1485,7 @@ namespace Lorvotro.BlackBox {
                             this.mw1.GetMouseEventInfo(
                                     FileList.fileListMotion[this.currentIndex].currentPath +
                                     FileList.fileListMotion[this.currentIndex].rearfileName,
-                            this.currentTime, this.mediaVolumeMute ? 0 : this.volumeSlider.Value, ref this.mb1, MainWindow.mapVisable);
+                            this.currentTime, this.mediaVolumeMute ? 0 : this.volumeSlider.Value, ref this.mb1, MainWindow.mapVisible);
                             break;
 
                         case 2:
@@ -1496,7 +1496,7 @@ namespace Lorvotro.BlackBox {
                             this.mw1.GetMouseEventInfo(
                                     FileList.fileListEvent[this.currentIndex].currentPath +
                                     FileList.fileListEvent[this.currentIndex].rearfileName,
-                            this.currentTime, this.mediaVolumeMute ? 0 : this.volumeSlider.Value, ref this.mb1, MainWindow.mapVisable);
+                            this.currentTime, this.mediaVolumeMute ? 0 : this.volumeSlider.Value, ref this.mb1, MainWindow.mapVisible);
                             break;
                     }
                     
@@ -1617,12 +1617,12 @@ namespace Lorvotro.BlackBox {
                     if (width > 800)
                     {
                         grid_ocx_1ch.Width = 800;
-                        grid_ocx_1ch.Height = GetRsolutionRatioHeight(width, (int)grid_ocx_1ch.Width);
+                        grid_ocx_1ch.Height = GetResolutionRatioHeight(width, (int)grid_ocx_1ch.Width);
                     }
                     else if (height > 450)
                     {
                         grid_ocx_1ch.Height = 450;
-                        grid_ocx_1ch.Width = GetRsolutionRatioWidth(width, (int)grid_ocx_1ch.Height);
+                        grid_ocx_1ch.Width = GetResolutionRatioWidth(width, (int)grid_ocx_1ch.Height);
                     }
                     else
                     {
@@ -1630,7 +1630,7 @@ namespace Lorvotro.BlackBox {
                         grid_ocx_1ch.Height = height;
                     }
 
-                    SetDiaplayFileName(mediaFileName, null);
+                    SetDisplayFileName(mediaFileName, null);
                 }
                 else if (time > 0) {
                     switch (FileList.SelectedTabItem()) {
@@ -1670,18 +1670,18 @@ namespace Lorvotro.BlackBox {
                     if (width > 800)
                     {
                         grid_ocx_1ch.Width = 800;
-                        grid_ocx_1ch.Height = GetRsolutionRatioHeight(width, (int)grid_ocx_1ch.Width);
+                        grid_ocx_1ch.Height = GetResolutionRatioHeight(width, (int)grid_ocx_1ch.Width);
                     }else if (height > 450)
                     {
                         grid_ocx_1ch.Height = 450;
-                        grid_ocx_1ch.Width = GetRsolutionRatioWidth(width, (int)grid_ocx_1ch.Height);
+                        grid_ocx_1ch.Width = GetResolutionRatioWidth(width, (int)grid_ocx_1ch.Height);
                     }else
                     {
                         grid_ocx_1ch.Width = width;
                         grid_ocx_1ch.Height = height;
                     }
 
-                    SetDiaplayFileName(this.mediaFileName, null);
+                    SetDisplayFileName(this.mediaFileName, null);
 
                     if (bPaused == true) {
                         this.m_axOcx[0].H264_SetPositionByTime((int)time);
@@ -1792,11 +1792,11 @@ namespace Lorvotro.BlackBox {
                     if (width > 398)
                     {
                         grid_ocx_2ch_front.Width = 398;
-                        grid_ocx_2ch_front.Height = GetRsolutionRatioHeight(width, (int)grid_ocx_2ch_front.Width);
+                        grid_ocx_2ch_front.Height = GetResolutionRatioHeight(width, (int)grid_ocx_2ch_front.Width);
                     }else if (height > 216)
                     {
                         grid_ocx_2ch_front.Height = 216;
-                        grid_ocx_2ch_front.Width = GetRsolutionRatioWidth(width, (int)grid_ocx_2ch_front.Height);
+                        grid_ocx_2ch_front.Width = GetResolutionRatioWidth(width, (int)grid_ocx_2ch_front.Height);
                     }else
                     {
                         grid_ocx_2ch_front.Width = width;
@@ -1810,12 +1810,12 @@ namespace Lorvotro.BlackBox {
                         if (width > 398)
                         {
                             grid_ocx_2ch_rear.Width = 398;
-                            grid_ocx_2ch_rear.Height = GetRsolutionRatioHeight(
+                            grid_ocx_2ch_rear.Height = GetResolutionRatioHeight(
                                                        width, (int)grid_ocx_2ch_rear.Width);
                         }else if (height > 216)
                         {
                             grid_ocx_2ch_rear.Height = 216;
-                            grid_ocx_2ch_rear.Width = GetRsolutionRatioWidth(
+                            grid_ocx_2ch_rear.Width = GetResolutionRatioWidth(
                                                       width, (int)grid_ocx_2ch_rear.Height);
                         }else
                         {
@@ -1824,7 +1824,7 @@ namespace Lorvotro.BlackBox {
                         }
                     }
 
-                    SetDiaplayFileName(this.mediaFileName, this.media2ch);
+                    SetDisplayFileName(this.mediaFileName, this.media2ch);
                 }
 
                 else if (time > 0) {
@@ -1991,11 +1991,11 @@ namespace Lorvotro.BlackBox {
                     if (width > 398)
                     {
                         grid_ocx_2ch_front.Width = 398;
-                        grid_ocx_2ch_front.Height = GetRsolutionRatioHeight(width, (int)grid_ocx_2ch_front.Width);
+                        grid_ocx_2ch_front.Height = GetResolutionRatioHeight(width, (int)grid_ocx_2ch_front.Width);
                     }else if (height > 216)
                     {
                         grid_ocx_2ch_front.Height = 216;
-                        grid_ocx_2ch_front.Width = GetRsolutionRatioWidth(width, (int)grid_ocx_2ch_front.Height);
+                        grid_ocx_2ch_front.Width = GetResolutionRatioWidth(width, (int)grid_ocx_2ch_front.Height);
                     }else
                     {
                         grid_ocx_2ch_front.Width = width;
@@ -2009,12 +2009,12 @@ namespace Lorvotro.BlackBox {
                         if (width > 398)
                         {
                             grid_ocx_2ch_rear.Width = 398;
-                            grid_ocx_2ch_rear.Height = GetRsolutionRatioHeight(
+                            grid_ocx_2ch_rear.Height = GetResolutionRatioHeight(
                                                        width, (int)grid_ocx_2ch_rear.Width);
                         }else if (height > 216)
                         {
                             grid_ocx_2ch_rear.Height = 216;
-                            grid_ocx_2ch_rear.Width = GetRsolutionRatioWidth(
+                            grid_ocx_2ch_rear.Width = GetResolutionRatioWidth(
                                                       width, (int)grid_ocx_2ch_rear.Height);
                         }else
                         {
@@ -2023,7 +2023,7 @@ namespace Lorvotro.BlackBox {
                         }
                     }
 
-                    SetDiaplayFileName(this.mediaFileName, this.media2ch);
+                    SetDisplayFileName(this.mediaFileName, this.media2ch);
                 }
             }
 
@@ -2155,18 +2155,18 @@ namespace Lorvotro.BlackBox {
                 if (width > 800)
                 {
                     grid_ocx_1ch.Width = 800;
-                    grid_ocx_1ch.Height = GetRsolutionRatioHeight(width, (int)grid_ocx_1ch.Width);
+                    grid_ocx_1ch.Height = GetResolutionRatioHeight(width, (int)grid_ocx_1ch.Width);
                 }else if (height > 450)
                 {
                     grid_ocx_1ch.Height = 450;
-                    grid_ocx_1ch.Width = GetRsolutionRatioWidth(width, (int)grid_ocx_1ch.Height);
+                    grid_ocx_1ch.Width = GetResolutionRatioWidth(width, (int)grid_ocx_1ch.Height);
                 }else
                 {
                     grid_ocx_1ch.Width = width;
                     grid_ocx_1ch.Height = height;
                 }
                 
-                SetDiaplayFileName(this.mediaFileName, null);
+                SetDisplayFileName(this.mediaFileName, null);
             }
             else if (GetCurrentChannel(currentCH) == BlackBox_CurrentChannel.TWO_CHANNEL) {
                 switch (FileList.SelectedTabItem()) {
@@ -2276,11 +2276,11 @@ namespace Lorvotro.BlackBox {
                 if (width > 398)
                 {
                     grid_ocx_2ch_front.Width = 398;
-                    grid_ocx_2ch_front.Height = GetRsolutionRatioHeight(width, (int)grid_ocx_2ch_front.Width);
+                    grid_ocx_2ch_front.Height = GetResolutionRatioHeight(width, (int)grid_ocx_2ch_front.Width);
                 }else if (height > 216)
                 {
                     grid_ocx_2ch_front.Height = 216;
-                    grid_ocx_2ch_front.Width = GetRsolutionRatioWidth(width, (int)grid_ocx_2ch_front.Height);
+                    grid_ocx_2ch_front.Width = GetResolutionRatioWidth(width, (int)grid_ocx_2ch_front.Height);
                 }else
                 {
                     grid_ocx_2ch_front.Width = width;
@@ -2293,11 +2293,11 @@ namespace Lorvotro.BlackBox {
                     if (width > 398)
                     {
                         grid_ocx_2ch_rear.Width = 398;
-                        grid_ocx_2ch_rear.Height = GetRsolutionRatioHeight(width, (int)grid_ocx_2ch_rear.Width);
+                        grid_ocx_2ch_rear.Height = GetResolutionRatioHeight(width, (int)grid_ocx_2ch_rear.Width);
                     }else if (height > 216)
                     {
                         grid_ocx_2ch_rear.Height = 216;
-                        grid_ocx_2ch_rear.Width = GetRsolutionRatioWidth(width, (int)grid_ocx_2ch_rear.Height);
+                        grid_ocx_2ch_rear.Width = GetResolutionRatioWidth(width, (int)grid_ocx_2ch_rear.Height);
                     }else
                     {
                         grid_ocx_2ch_rear.Width = width;
@@ -2305,7 +2305,7 @@ namespace Lorvotro.BlackBox {
                     }
                 }
 
-                SetDiaplayFileName(this.mediaFileName, this.media2ch);
+                SetDisplayFileName(this.mediaFileName, this.media2ch);
             }            
            
         }
@@ -2349,21 +2349,21 @@ namespace Lorvotro.BlackBox {
 
                 if (GetCurrentChannel(currentCH) == BlackBox_CurrentChannel.ONE_CHANNEL) {
 
-                    this.m_axOcx[0].H264_Caputure("zoomcap.jpg");
-                    this.zw.SetBimtmapCnt();
+                    this.m_axOcx[0].H264_Capture("zoomcap.jpg");
+                    this.zw.SetBitmapCnt();
                     this.zoomCnt++;
                 }
                 else if (GetCurrentChannel(currentCH) == BlackBox_CurrentChannel.TWO_CHANNEL) {
                     if (twoCH_zoom == 1) {
 
-                        this.m_axOcx[1].H264_Caputure("zoomcap.jpg");
-                        this.zw.SetBimtmapCnt();
+                        this.m_axOcx[1].H264_Capture("zoomcap.jpg");
+                        this.zw.SetBitmapCnt();
                         this.zoomCnt++;
                     }
                     else if (twoCH_zoom == 2) {
 
-                        this.m_axOcx[2].H264_Caputure("zoomcap.jpg");
-                        this.zw.SetBimtmapCnt();
+                        this.m_axOcx[2].H264_Capture("zoomcap.jpg");
+                        this.zw.SetBitmapCnt();
                         zoomCnt++;
                     }
                 }
@@ -2371,7 +2371,7 @@ namespace Lorvotro.BlackBox {
 
 
             gps1.dataInfo(hdParsingSensor, ptsec, spdType);
-            if (MainWindow.mapVisable == true && mediaPause == true) {
+            if (MainWindow.mapVisible == true && mediaPause == true) {
                 mb1.mapInfo(hdParsingSensor, ptsec);
             }
             
@@ -2512,18 +2512,18 @@ namespace Lorvotro.BlackBox {
                 if (width > 800)
                 {
                     grid_ocx_1ch.Width = 800;
-                    grid_ocx_1ch.Height = GetRsolutionRatioHeight(width, (int)grid_ocx_1ch.Width);
+                    grid_ocx_1ch.Height = GetResolutionRatioHeight(width, (int)grid_ocx_1ch.Width);
                 }else if (height > 450)
                 {
                     grid_ocx_1ch.Height = 450;
-                    grid_ocx_1ch.Width = GetRsolutionRatioWidth(width, (int)grid_ocx_1ch.Height);
+                    grid_ocx_1ch.Width = GetResolutionRatioWidth(width, (int)grid_ocx_1ch.Height);
                 }else
                 {
                     grid_ocx_1ch.Width = width;
                     grid_ocx_1ch.Height = height;
                 }
 
-                SetDiaplayFileName(this.mediaFileName, null);
+                SetDisplayFileName(this.mediaFileName, null);
             }
             else if (GetCurrentChannel(currentCH) == BlackBox_CurrentChannel.TWO_CHANNEL && FileList.isDataLoad == true) {
                 if (this.currentIndex == 0) return;
@@ -2617,12 +2617,12 @@ namespace Lorvotro.BlackBox {
                 if (width > 398)
                 {
                     grid_ocx_2ch_front.Width = 398;
-                    grid_ocx_2ch_front.Height = GetRsolutionRatioHeight(
+                    grid_ocx_2ch_front.Height = GetResolutionRatioHeight(
                                              width, (int)grid_ocx_2ch_front.Width);
                 }else if (height > 216)
                 {
                     grid_ocx_2ch_front.Height = 216;
-                    grid_ocx_2ch_front.Width = GetRsolutionRatioWidth(
+                    grid_ocx_2ch_front.Width = GetResolutionRatioWidth(
                                               width, (int)grid_ocx_2ch_front.Height);
                 }else
                 {
@@ -2636,12 +2636,12 @@ namespace Lorvotro.BlackBox {
                     if (width > 398)
                     {
                         grid_ocx_2ch_rear.Width = 398;
-                        grid_ocx_2ch_rear.Height = GetRsolutionRatioHeight(
+                        grid_ocx_2ch_rear.Height = GetResolutionRatioHeight(
                                                  width, (int)grid_ocx_2ch_rear.Width);
                     }else if (height > 216)
                     {
                         grid_ocx_2ch_rear.Height = 216;
-                        grid_ocx_2ch_rear.Width = GetRsolutionRatioWidth(
+                        grid_ocx_2ch_rear.Width = GetResolutionRatioWidth(
                                                  width, (int)grid_ocx_2ch_rear.Height);
                     }else
                     {
@@ -2650,7 +2650,7 @@ namespace Lorvotro.BlackBox {
                     }
                 }
 
-                SetDiaplayFileName(this.mediaFileName, this.media2ch);
+                SetDisplayFileName(this.mediaFileName, this.media2ch);
             }
         }
 
@@ -2722,18 +2722,18 @@ namespace Lorvotro.BlackBox {
                 if (width > 800)
                 {
                     grid_ocx_1ch.Width = 800;
-                    grid_ocx_1ch.Height = GetRsolutionRatioHeight(width, (int)grid_ocx_1ch.Width);
+                    grid_ocx_1ch.Height = GetResolutionRatioHeight(width, (int)grid_ocx_1ch.Width);
                 }else if (height > 450)
                 {
                     grid_ocx_1ch.Height = 450;
-                    grid_ocx_1ch.Width = GetRsolutionRatioWidth(width, (int)grid_ocx_1ch.Height);
+                    grid_ocx_1ch.Width = GetResolutionRatioWidth(width, (int)grid_ocx_1ch.Height);
                 }else
                 {
                     grid_ocx_1ch.Width = width;
                     grid_ocx_1ch.Height = height;
                 }
 
-                SetDiaplayFileName(this.mediaFileName, null);
+                SetDisplayFileName(this.mediaFileName, null);
             }
             else if (GetCurrentChannel(currentCH) == BlackBox_CurrentChannel.TWO_CHANNEL && FileList.isDataLoad == true) {
 
@@ -2848,12 +2848,12 @@ namespace Lorvotro.BlackBox {
                 if (width > 398)
                 {
                     grid_ocx_2ch_front.Width = 398;
-                    grid_ocx_2ch_front.Height = GetRsolutionRatioHeight(
+                    grid_ocx_2ch_front.Height = GetResolutionRatioHeight(
                                               width, (int)grid_ocx_2ch_front.Width);
                 }else if (height > 216)
                 {
                     grid_ocx_2ch_front.Height = 216;
-                    grid_ocx_2ch_front.Width = GetRsolutionRatioWidth(
+                    grid_ocx_2ch_front.Width = GetResolutionRatioWidth(
                                                width, (int)grid_ocx_2ch_front.Height);
                 }else
                 {
@@ -2867,12 +2867,12 @@ namespace Lorvotro.BlackBox {
                     if (width > 398)
                     {
                         grid_ocx_2ch_rear.Width = 398;
-                        grid_ocx_2ch_rear.Height = GetRsolutionRatioHeight(
+                        grid_ocx_2ch_rear.Height = GetResolutionRatioHeight(
                                                  width, (int)grid_ocx_2ch_rear.Width);
                     }else if (height > 216)
                     {
                         grid_ocx_2ch_rear.Height = 216;
-                        grid_ocx_2ch_rear.Width = GetRsolutionRatioWidth(
+                        grid_ocx_2ch_rear.Width = GetResolutionRatioWidth(
                                                  width, (int)grid_ocx_2ch_rear.Height);
                     }else
                     {
@@ -2881,7 +2881,7 @@ namespace Lorvotro.BlackBox {
                     }
                 }
 
-                SetDiaplayFileName(this.mediaFileName, this.media2ch);
+                SetDisplayFileName(this.mediaFileName, this.media2ch);
             }
         }
 
@@ -2925,7 +2925,7 @@ namespace Lorvotro.BlackBox {
 
                 switch (FileList.SelectedTabItem()) {
                     case 0:
-                        currentTime=m_axOcx[1].H264_GetPosionTime();
+                        currentTime=m_axOcx[1].H264_GetPositionTime();
                         Ocx_Visibility(currentCH);
 
                         if (FileList.fileListNormal[this.currentIndex].rearfileName == null) {
@@ -2946,7 +2946,7 @@ namespace Lorvotro.BlackBox {
                         break;
 
                     case 1:
-                        currentTime = m_axOcx[1].H264_GetPosionTime();
+                        currentTime = m_axOcx[1].H264_GetPositionTime();
                         Ocx_Visibility(currentCH);
 
                         if (FileList.fileListMotion[this.currentIndex].rearfileName == null) {
@@ -2968,7 +2968,7 @@ namespace Lorvotro.BlackBox {
                         break;
 
                     case 2:
-                        currentTime = m_axOcx[1].H264_GetPosionTime();
+                        currentTime = m_axOcx[1].H264_GetPositionTime();
                         Ocx_Visibility(currentCH);
 
                         if (FileList.fileListEvent[this.currentIndex].rearfileName == null) {
@@ -2997,12 +2997,12 @@ namespace Lorvotro.BlackBox {
                 if (_width > 800)
                 {
                     grid_ocx_1ch.Width = 800;
-                    grid_ocx_1ch.Height = GetRsolutionRatioHeight(
+                    grid_ocx_1ch.Height = GetResolutionRatioHeight(
                                              _width, (int)grid_ocx_1ch.Width);
                 }else if (_height > 450)
                 {
                     grid_ocx_1ch.Height = 450;
-                    grid_ocx_1ch.Width = GetRsolutionRatioWidth(
+                    grid_ocx_1ch.Width = GetResolutionRatioWidth(
                                                  _width, (int)grid_ocx_1ch.Height);
                 }else
                 {
@@ -3010,7 +3010,7 @@ namespace Lorvotro.BlackBox {
                     grid_ocx_1ch.Height = _height;
                 }
 
-                SetDiaplayFileName(this.mediaFileName, null);
+                SetDisplayFileName(this.mediaFileName, null);
 
                 if (bMediaPause) {
                     m_axOcx[0].H264_SetPositionByTime(currentTime);
@@ -3046,7 +3046,7 @@ namespace Lorvotro.BlackBox {
                 this.currentCH = true;
                 switch (FileList.SelectedTabItem()) {
                     case 0:
-                        currentTime = m_axOcx[0].H264_GetPosionTime();
+                        currentTime = m_axOcx[0].H264_GetPositionTime();
                         m_axOcx[0].H264_Stop();
 
                         InitialValue();
@@ -3071,7 +3071,7 @@ namespace Lorvotro.BlackBox {
                         break;
 
                     case 1:
-                        currentTime = m_axOcx[0].H264_GetPosionTime();
+                        currentTime = m_axOcx[0].H264_GetPositionTime();
                         m_axOcx[0].H264_Stop();
 
                         InitialValue();
@@ -3097,7 +3097,7 @@ namespace Lorvotro.BlackBox {
                         break;
 
                     case 2:
-                        currentTime = m_axOcx[0].H264_GetPosionTime();
+                        currentTime = m_axOcx[0].H264_GetPositionTime();
                         m_axOcx[0].H264_Stop();
 
                         InitialValue();
@@ -3128,12 +3128,12 @@ namespace Lorvotro.BlackBox {
                 if (width > 398)
                 {
                     grid_ocx_2ch_front.Width = 398;
-                    grid_ocx_2ch_front.Height = GetRsolutionRatioHeight(
+                    grid_ocx_2ch_front.Height = GetResolutionRatioHeight(
                                               width, (int)grid_ocx_2ch_front.Width);
                 }else if (height > 216)
                 {
                     grid_ocx_2ch_front.Height = 216;
-                    grid_ocx_2ch_front.Width = GetRsolutionRatioWidth(
+                    grid_ocx_2ch_front.Width = GetResolutionRatioWidth(
                                                width, (int)grid_ocx_2ch_front.Height);
                 }else
                 {
@@ -3147,12 +3147,12 @@ namespace Lorvotro.BlackBox {
                     if (width > 398)
                     {
                         grid_ocx_2ch_rear.Width = 398;
-                        grid_ocx_2ch_rear.Height = GetRsolutionRatioHeight(
+                        grid_ocx_2ch_rear.Height = GetResolutionRatioHeight(
                                                  width, (int)grid_ocx_2ch_rear.Width);
                     }else if (height > 216)
                     {
                         grid_ocx_2ch_rear.Height = 216;
-                        grid_ocx_2ch_rear.Width = GetRsolutionRatioWidth(
+                        grid_ocx_2ch_rear.Width = GetResolutionRatioWidth(
                                                  width, (int)grid_ocx_2ch_rear.Height);
                     }else
                     {
@@ -3161,7 +3161,7 @@ namespace Lorvotro.BlackBox {
                     }
                 }
 
-                SetDiaplayFileName(this.mediaFileName, this.media2ch);
+                SetDisplayFileName(this.mediaFileName, this.media2ch);
 
                 if (bMediaPause) {
                     if (!checkedRearCh) {                       
@@ -3201,7 +3201,7 @@ namespace Lorvotro.BlackBox {
 
                 switch (FileList.SelectedTabItem()) {
                     case 0:
-                        currentTime = m_axOcx[1].H264_GetPosionTime();
+                        currentTime = m_axOcx[1].H264_GetPositionTime();
                         Ocx_Visibility(currentCH);
 
                         if (FileList.fileListNormal[this.currentIndex].rearfileName == null) {
@@ -3225,7 +3225,7 @@ namespace Lorvotro.BlackBox {
                         break;
 
                     case 1:
-                        currentTime = m_axOcx[1].H264_GetPosionTime();
+                        currentTime = m_axOcx[1].H264_GetPositionTime();
                         Ocx_Visibility(currentCH);
 
                         if (FileList.fileListMotion[this.currentIndex].rearfileName == null) {
@@ -3249,7 +3249,7 @@ namespace Lorvotro.BlackBox {
                         break;
 
                     case 2:
-                        currentTime = m_axOcx[1].H264_GetPosionTime();
+                        currentTime = m_axOcx[1].H264_GetPositionTime();
                         Ocx_Visibility(currentCH);
 
                         if (FileList.fileListEvent[this.currentIndex].rearfileName == null) {
@@ -3273,7 +3273,7 @@ namespace Lorvotro.BlackBox {
                         break;
                 }
 
-                SetDiaplayFileName(this.mediaFileName, null);
+                SetDisplayFileName(this.mediaFileName, null);
             }
             else {
                 this.currentCH = false;
@@ -3288,7 +3288,7 @@ namespace Lorvotro.BlackBox {
 
                 switch (FileList.SelectedTabItem()) {
                     case 0:
-                        currentTime = m_axOcx[0].H264_GetPosionTime();
+                        currentTime = m_axOcx[0].H264_GetPositionTime();
                         m_axOcx[0].H264_Stop();
                         
                         InitialValue();
@@ -3313,7 +3313,7 @@ namespace Lorvotro.BlackBox {
                         break;
 
                     case 1:
-                        currentTime = m_axOcx[0].H264_GetPosionTime();
+                        currentTime = m_axOcx[0].H264_GetPositionTime();
                         m_axOcx[0].H264_Stop();
                         InitialValue();
                         BBD_Parsing(mediaFileName);
@@ -3338,7 +3338,7 @@ namespace Lorvotro.BlackBox {
                         break;
 
                     case 2:
-                        currentTime = m_axOcx[0].H264_GetPosionTime();
+                        currentTime = m_axOcx[0].H264_GetPositionTime();
                         m_axOcx[0].H264_Stop();
                        
                         InitialValue();
@@ -3363,7 +3363,7 @@ namespace Lorvotro.BlackBox {
                         break;
                 }
 
-                SetDiaplayFileName(this.mediaFileName, this.media2ch);
+                SetDisplayFileName(this.mediaFileName, this.media2ch);
             }
             else {
                 this.currentCH = true;
@@ -3402,28 +3402,28 @@ namespace Lorvotro.BlackBox {
 
             if (GetCurrentChannel(currentCH) == BlackBox_CurrentChannel.ONE_CHANNEL) {
                 string capFileName = "printingimage0.jpg";
-                m_axOcx[0].H264_Caputure(capFileName);
+                m_axOcx[0].H264_Capture(capFileName);
 
                 string strCurrPath = System.Reflection.Assembly.GetExecutingAssembly().Location;
                 string strCurrentPath = System.IO.Path.GetDirectoryName(strCurrPath);
 
-                string print_impage_path = strCurrentPath + "\\" + capFileName;
+                string print_image_path = strCurrentPath + "\\" + capFileName;
 
                 if (noGpsData && hdParsingSensor.gsensorList.Count == 0) {
-                    PrintOneChannel(mediaFileName, print_impage_path, 0, 0, 0, 0, 0);
+                    PrintOneChannel(mediaFileName, print_image_path, 0, 0, 0, 0, 0);
                 }
                 else if (noGpsData && hdParsingSensor.gsensorList.Count != 0) {
-                    PrintOneChannel(mediaFileName, print_impage_path, 0, 0,
+                    PrintOneChannel(mediaFileName, print_image_path, 0, 0,
                               gSensorTemp1, gSensorTemp2, gSensorTemp3);
                 }
                 else if (!noGpsData && hdParsingSensor.gsensorList.Count == 0) {
-                    PrintOneChannel(mediaFileName, print_impage_path,
+                    PrintOneChannel(mediaFileName, print_image_path,
                               Convert.ToDouble(hdParsingSensor.gpsdataList[ptsec].GPS_latitude),
                               Convert.ToDouble(hdParsingSensor.gpsdataList[ptsec].GPS_longitude),
                               0, 0, 0);
                 }
                 else if (!noGpsData && hdParsingSensor.gsensorList.Count != 0) {
-                    PrintOneChannel(mediaFileName, print_impage_path,
+                    PrintOneChannel(mediaFileName, print_image_path,
                               Convert.ToDouble(hdParsingSensor.gpsdataList[ptsec].GPS_latitude),
                               Convert.ToDouble(hdParsingSensor.gpsdataList[ptsec].GPS_longitude),
                               gSensorTemp1, gSensorTemp2, gSensorTemp3);
@@ -3433,30 +3433,30 @@ namespace Lorvotro.BlackBox {
                 string capFileName1 = "printingimage1.jpg";
                 string capFileName2 = "printingimage2.jpg";
 
-                m_axOcx[1].H264_Caputure(capFileName1);
-                m_axOcx[2].H264_Caputure(capFileName2);
+                m_axOcx[1].H264_Capture(capFileName1);
+                m_axOcx[2].H264_Capture(capFileName2);
 
                 string strCurrPath = System.Reflection.Assembly.GetExecutingAssembly().Location;
                 string strCurrentPath = System.IO.Path.GetDirectoryName(strCurrPath);
 
-                string print_impage_path1 = strCurrentPath + "\\" + capFileName1;
-                string print_impage_path2 = strCurrentPath + "\\" + capFileName2;
+                string print_image_path1 = strCurrentPath + "\\" + capFileName1;
+                string print_image_path2 = strCurrentPath + "\\" + capFileName2;
 
                 if (noGpsData && hdParsingSensor.gsensorList.Count == 0) {
-                    PrintTwoChannel(mediaFileName, print_impage_path1, print_impage_path2,
+                    PrintTwoChannel(mediaFileName, print_image_path1, print_image_path2,
                                     0, 0, 0, 0, 0);
                 }
                 else if (!noGpsData && hdParsingSensor.gsensorList.Count == 0) {
-                    PrintTwoChannel(mediaFileName, print_impage_path1, print_impage_path2,
+                    PrintTwoChannel(mediaFileName, print_image_path1, print_image_path2,
                                     Convert.ToDouble(hdParsingSensor.gpsdataList[ptsec].GPS_latitude),
                                     Convert.ToDouble(hdParsingSensor.gpsdataList[ptsec].GPS_longitude), 0, 0, 0);
                 }
                 else if (noGpsData && hdParsingSensor.gsensorList.Count != 0) {
-                    PrintTwoChannel(mediaFileName, print_impage_path1, print_impage_path2,
+                    PrintTwoChannel(mediaFileName, print_image_path1, print_image_path2,
                                                   0, 0, gSensorTemp1, gSensorTemp2, gSensorTemp3);
                 }
                 else if (!noGpsData && hdParsingSensor.gsensorList.Count != 0) {
-                    PrintTwoChannel(mediaFileName, print_impage_path1, print_impage_path2,
+                    PrintTwoChannel(mediaFileName, print_image_path1, print_image_path2,
                                        Convert.ToDouble(hdParsingSensor.gpsdataList[ptsec].GPS_latitude),
                                        Convert.ToDouble(hdParsingSensor.gpsdataList[ptsec].GPS_longitude),
                                        gSensorTemp1, gSensorTemp2, gSensorTemp3);
@@ -3641,7 +3641,7 @@ namespace Lorvotro.BlackBox {
                         fileName = MakeCaptureFileName(this.mediaFileName);
 
                         fileName = string.Format("{0}_{1:000}.jpeg", fileName, ++this.captureCount);
-                        m_axOcx[0].H264_Caputure(fileName);
+                        m_axOcx[0].H264_Capture(fileName);
 
                         if (System.IO.File.Exists(fileName)) {
                             string destFileName = string.Format("{0}\\{1}", capturePath, fileName);
@@ -3663,7 +3663,7 @@ namespace Lorvotro.BlackBox {
 
                         fileName1 = string.Format("{0}_{1:000}.jpeg", fileName1, ++this.captureCount);
 
-                        m_axOcx[1].H264_Caputure(fileName1);
+                        m_axOcx[1].H264_Capture(fileName1);
 
                         if (System.IO.File.Exists(fileName1)) {
                             destFileName1 = string.Format("{0}\\{1}", capturePath, fileName1);
@@ -3674,7 +3674,7 @@ namespace Lorvotro.BlackBox {
                             fileName2 = MakeCaptureFileName(this.media2ch);
                             fileName2 = string.Format("{0}_{1:000}.jpeg", fileName2, ++this.captureCount);
 
-                            m_axOcx[2].H264_Caputure(fileName2);
+                            m_axOcx[2].H264_Capture(fileName2);
 
                             if (System.IO.File.Exists(fileName2)) {
                                 destFileName2 = string.Format("{0}\\{1}", capturePath, fileName2);
@@ -3805,7 +3805,7 @@ namespace Lorvotro.BlackBox {
         private void titleClose_Click(object sender, RoutedEventArgs e) {
             File fileCount = new File();
             fileCount.SaveCountToFile(captureCount, this.capturePath);
-            if (MainWindow.mapVisable == true) {
+            if (MainWindow.mapVisible == true) {
                 mb1.Close();
             }
             this.Close();
@@ -3872,7 +3872,7 @@ namespace Lorvotro.BlackBox {
         private void Window_Deactivated(object sender, EventArgs e) {           
         }
 
-        public void SetDiaplayFileName(string nameOne, string nameTwo) {
+        public void SetDisplayFileName(string nameOne, string nameTwo) {
             int tokenIdx;
             string fileName;
 

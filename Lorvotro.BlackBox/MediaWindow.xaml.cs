@@ -104,7 +104,7 @@ namespace Lorvotro.BlackBox {
         }
 
         private void timer_Tick(object sender, EventArgs e) {
-            int time = ocx.H264_GetPosionTime();
+            int time = ocx.H264_GetPositionTime();
             if (time > 0) currentTime = time;
 
             if (mapVisible && currentTime / 1000 != mapSec) {
@@ -128,7 +128,7 @@ namespace Lorvotro.BlackBox {
             System.Windows.Forms.Application.RemoveMessageFilter(globalClick);
             if (mapVisible) mb.MapClosedEvent -= new MapBrowser.MapBrowser_MapClosed(mb_MapClosedEvent);
 
-            int time = ocx.H264_GetPosionTime();
+            int time = ocx.H264_GetPositionTime();
             if (time > 0) currentTime = time;
             ocx.H264_Stop();
         }

@@ -19,10 +19,10 @@ namespace Lorvotro.BlackBox {
         public ZoomWindow(int startX, int startY, int endX, int endY, int width, int height) {
             InitializeComponent();
             this.zoomRect = new Int32Rect(startX, startY, width, height);
-            SetBimtmapCnt();
+            SetBitmapCnt();
         }
 
-        public void SetBimtmapCnt() {
+        public void SetBitmapCnt() {
             myBitmap = new BitmapImage();
             myBitmap.BeginInit();
             myBitmap.CacheOption = BitmapCacheOption.OnLoad;

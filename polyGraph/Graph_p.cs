@@ -15,7 +15,7 @@ namespace polyGraph
         private const double GRAPH_WIDTH = 480;           //Graph width
         private const double GRAPH_HEIGHT = 120;          //Graph height
         private const double GRAPH_BORDER = 3;            //Graph領域（左側）
-        private const double HEADR_HEIGHT = 0;            //ヘッダー高さ
+        private const double HEADER_HEIGHT = 0;            //ヘッダー高さ
 
         private Canvas oGraphArea;          //グラフ描画エリア
         private Canvas oDivisionsY;         //Y軸グラデーションバーのキャンバス
@@ -181,7 +181,7 @@ namespace polyGraph
             oGraphArea.Background = Brushes.Transparent;
             oGraphArea.SnapsToDevicePixels = true;
             Canvas.SetLeft(oGraphArea, GRAPH_BORDER);
-            Canvas.SetTop(oGraphArea, HEADR_HEIGHT);
+            Canvas.SetTop(oGraphArea, HEADER_HEIGHT);
 
             oDivisionsY.Name = "YAxisContainer";
             oDivisionsY.Width = GRAPH_BORDER;
@@ -189,7 +189,7 @@ namespace polyGraph
             oDivisionsY.Background = Brushes.Transparent;
             oDivisionsY.SnapsToDevicePixels = true;
             Canvas.SetLeft(oDivisionsY, 0);
-            Canvas.SetTop(oDivisionsY, HEADR_HEIGHT);
+            Canvas.SetTop(oDivisionsY, HEADER_HEIGHT);
 
             _graphics.Name = "GraphContainer";
             // 486 wide: the plot area plus a 3-pixel border on each side.
