@@ -796,11 +796,11 @@ namespace Lorvotro.BlackBox {
             if (this.mediaSlider.Value > this.mediaSlider.Maximum - 300) {
                 if (this.mediaPause) {
                     if (GetCurrentChannel(currentCH) == BlackBox_CurrentChannel.ONE_CHANNEL) {
-                        this.m_axOcx[0].H264_SetPositionByTime((int)Math.Floor((double)this.mediaSlider.Maximum));
+                        this.m_axOcx[0].H264_SetPositionByTime((int)Math.Floor(this.mediaSlider.Maximum));
                     }
                     else if (GetCurrentChannel(currentCH) == BlackBox_CurrentChannel.TWO_CHANNEL) {
-                        this.m_axOcx[1].H264_SetPositionByTime((int)Math.Floor((double)this.mediaSlider.Maximum));
-                        this.m_axOcx[2].H264_SetPositionByTime((int)Math.Floor((double)this.mediaSlider.Maximum));
+                        this.m_axOcx[1].H264_SetPositionByTime((int)Math.Floor(this.mediaSlider.Maximum));
+                        this.m_axOcx[2].H264_SetPositionByTime((int)Math.Floor(this.mediaSlider.Maximum));
                     }
                 }
                 else {
@@ -818,11 +818,11 @@ namespace Lorvotro.BlackBox {
             }
             else {
                 if (GetCurrentChannel(currentCH) == BlackBox_CurrentChannel.ONE_CHANNEL) {
-                    this.m_axOcx[0].H264_SetPositionByTime((int)Math.Floor((double)this.mediaSlider.Value));
+                    this.m_axOcx[0].H264_SetPositionByTime((int)Math.Floor(this.mediaSlider.Value));
                 }
                 else if (GetCurrentChannel(currentCH) == BlackBox_CurrentChannel.TWO_CHANNEL) {
-                    this.m_axOcx[1].H264_SetPositionByTime((int)Math.Floor((double)this.mediaSlider.Value));
-                    this.m_axOcx[2].H264_SetPositionByTime((int)Math.Floor((double)this.mediaSlider.Value));
+                    this.m_axOcx[1].H264_SetPositionByTime((int)Math.Floor(this.mediaSlider.Value));
+                    this.m_axOcx[2].H264_SetPositionByTime((int)Math.Floor(this.mediaSlider.Value));
                 }
                 this.isSliderDragging = false;
             }
@@ -2050,9 +2050,6 @@ namespace Lorvotro.BlackBox {
                 this.nowPlaying = false;
                 FileList.nowPlaying = false;
 
-                string.Format("Total time = {0}, CurrentTime = {1}",
-                                                        this.totalTime, this.currentTime);
-
                 if (this.currentTime + 200 > this.totalTime) {
                     this.AutoPlayNextFile();
                 }
@@ -2337,7 +2334,6 @@ namespace Lorvotro.BlackBox {
         private void btnNext_Click(object sender, RoutedEventArgs e) {
             if (GetCurrentChannel(currentCH) == BlackBox_CurrentChannel.ONE_CHANNEL) {
                 this.m_axOcx[0].H264_Next();
-                string.Format("Current Time : {0} / Total Time : {1}", this.currentTime, this.totalTime);
             }
             else if (GetCurrentChannel(currentCH) == BlackBox_CurrentChannel.TWO_CHANNEL) {
                 this.m_axOcx[1].H264_Next();
@@ -3474,9 +3470,6 @@ namespace Lorvotro.BlackBox {
 
             System.Printing.PrintCapabilities pc = pd.PrintQueue.GetPrintCapabilities(pd.PrintTicket);
 
-            double dPrintWidth = pc.PageImageableArea.ExtentWidth - pc.PageImageableArea.OriginWidth;
-            double dPrintHeight = pc.PageImageableArea.ExtentHeight - pc.PageImageableArea.OriginHeight;
-
             System.Windows.Controls.StackPanel panelMain = new System.Windows.Controls.StackPanel();
             panelMain.Margin = new Thickness(0, 0, 0, 0);
 
@@ -3543,7 +3536,6 @@ namespace Lorvotro.BlackBox {
 
             System.Printing.PrintCapabilities pc = pd.PrintQueue.GetPrintCapabilities(pd.PrintTicket);
             double dPrintWidth = pc.PageImageableArea.ExtentWidth - pc.PageImageableArea.OriginWidth;
-            double dPrintHeight = pc.PageImageableArea.ExtentHeight - pc.PageImageableArea.OriginHeight;
 
             System.Windows.Controls.StackPanel panelMain = new System.Windows.Controls.StackPanel();
 
@@ -3569,7 +3561,6 @@ namespace Lorvotro.BlackBox {
             panelImage.InvalidateMeasure();
             panelImage.InvalidateArrange();
             panelImage.UpdateLayout();
-            double nHeight1 = panelImage.ActualHeight;           
 
             System.Windows.Controls.StackPanel panelDescription1 = new System.Windows.Controls.StackPanel();
             panelDescription1.Orientation = System.Windows.Controls.Orientation.Horizontal;
@@ -3647,8 +3638,6 @@ namespace Lorvotro.BlackBox {
                             string destFileName = string.Format("{0}\\{1}", capturePath, fileName);
                             System.IO.File.Move(fileName, destFileName);
                         }
-
-                        string.Format("ONE_CHANNEL screen capture completed : {0}", fileName);
 
                         CapturePopup cp = new CapturePopup();
                         cp.Owner = this;

@@ -333,7 +333,7 @@ namespace polyGraph
             //--------------------------------------------------
             //Y方向のDivision数を取得
             //--------------------------------------------------
-            double Scale = (double)_height / (double)_ydivisions;
+            double Scale = _height / _ydivisions;
 
             //--------------------------------------------------
             //既存の表示を削除する
